@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using System.Windows.Forms;
+
+using DorvaVan.Biz;
+using DorvaVan.Biz.QBExportService;
+using DorvaVan.Common;
+using DorvaVan.Controllers;
+using DorvaVan.Setting;
+
+namespace DorvaVan
+{
+    /// <summary>
+    /// Holds no state or behaviour; the constructor takes no arguments and does nothing.
+    /// </summary>
+    internal class QBSaveAndLoad
+    {
+        public QBSaveAndLoad()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.VisualBasic.CompilerServices;
+namespace DorvaVan.UI.Views
+{
+    public partial class frmQBooksImport : Form
+    {
+        /// <summary>
+        /// Mode flag telling the import form whether it creates or changes an entry.
+        /// </summary>
+        public enum eeAddEdit
+        {
+            add,
+            Edit
+        }
+
+    }
+}
