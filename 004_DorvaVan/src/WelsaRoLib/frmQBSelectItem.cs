@@ -61,11 +61,11 @@ namespace WelsaRoLib
         private System.Windows.Forms.Label ulblTile;
         private System.Windows.Forms.Label label2;
         private Infragistics.Win.UltraWinGrid.UltraGrid uGQBList;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btnQueryAll;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btnNewItem;
-        private DorvaVan.UI.ButtonStyle.RoundedButton uBtnNewJob;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btnOk;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btncancel;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnQueryAll;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnNewItem;
+        private DorvaVan.Common.ButtonStyle.RoundedButton uBtnNewJob;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnOk;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btncancel;
         private System.Windows.Forms.Panel pnlButtons;
         private DorvaVan.WindowsControls.WindowControl windowControl1;
         private System.Windows.Forms.Panel pnlContent;

@@ -66,7 +66,7 @@ namespace DorvaVan.UI.Views
             this.uChkUseARaccount = new System.Windows.Forms.CheckBox();
             this.pnlCompanySettings = new System.Windows.Forms.Panel();
             this.pnlContent = new System.Windows.Forms.Panel();
-            this.ubtnClose = new DorvaVan.UI.ButtonStyle.RoundedButton();
+            this.ubtnClose = new DorvaVan.Common.ButtonStyle.RoundedButton();
             this.windowControl1 = new DorvaVan.WindowsControls.WindowControl();
             this.grpBoxDescription.SuspendLayout();
             this.grpBoxOtherOption.SuspendLayout();
@@ -791,7 +791,7 @@ namespace DorvaVan.UI.Views
         public System.Windows.Forms.TextBox txtGLAccnt;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.CheckBox uChkUseARaccount;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnClose;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnClose;
         private DorvaVan.WindowsControls.WindowControl windowControl1;
         private System.Windows.Forms.Panel pnlCompanySettings;
         private System.Windows.Forms.Panel pnlContent;

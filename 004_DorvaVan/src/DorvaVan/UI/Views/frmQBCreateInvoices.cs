@@ -100,8 +100,8 @@ namespace DorvaVan.UI.Views
         private System.Windows.Forms.CheckBox uChkAbbreviateCaregiverLastName;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucboMessage;
         private Infragistics.Win.Misc.UltraGroupBox ugbDataElement;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnQBMessage;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnAddNewMessage;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnQBMessage;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnAddNewMessage;
         private System.Windows.Forms.CheckBox uchkRecd;
         private System.Windows.Forms.CheckBox uchkRollUp;
         private System.Windows.Forms.CheckBox uchkFourUnit;
@@ -113,8 +113,8 @@ namespace DorvaVan.UI.Views
         private System.Windows.Forms.CheckBox uChkInvoiceByService;
         private System.Windows.Forms.CheckBox uchSelectAll;
         private System.Windows.Forms.CheckBox uchkInactiveClients;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btnOK;
-        private DorvaVan.UI.ButtonStyle.RoundedButton roundedButton2;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnOK;
+        private DorvaVan.Common.ButtonStyle.RoundedButton roundedButton2;
         private System.Windows.Forms.Panel panel2;
         private DorvaVan.WindowsControls.WindowControl windowControl1;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;

@@ -28,7 +28,7 @@ using DorvaVan.UI.Security;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using Microsoft.Win32;
-using DorvaVan.UI.ButtonStyle;
+using DorvaVan.Common.ButtonStyle;
 using DorvaVan.UI.CommonFormLayout;
 using DorvaVan.Biz.Data;
 using Interop.QBFC13;
@@ -100,14 +100,14 @@ namespace DorvaVan.UI.Views
     using System.Data;
     using System.Text;
     using System.Collections.Generic;
-    using DorvaVan.UI.ButtonStyle;
+    using DorvaVan.Common.ButtonStyle;
     using DorvaVan.UI.CommonFormLayout;
     using System.Text;
     using System.Data;
     using System.Text;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinEditors;
-    using AppException = digitalmesh.Framework.Common.AppException;
+    using AppException = dorletec.Framework.Common.AppException;
 
     public partial class frmQBUpdate : Form
     {
@@ -767,14 +767,14 @@ namespace DorvaVan.UI.Views
 
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinGrid.UltraGrid uQBList;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btnExport;
-        private DorvaVan.UI.ButtonStyle.RoundedButton uBtnRemoveLink;
-        private DorvaVan.UI.ButtonStyle.RoundedButton roundedButton3;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnExport;
+        private DorvaVan.Common.ButtonStyle.RoundedButton uBtnRemoveLink;
+        private DorvaVan.Common.ButtonStyle.RoundedButton roundedButton3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label lblLocationClass;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucboNameFilter;
-        private DorvaVan.UI.ButtonStyle.RoundedButton btnLogin;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnLogin;
         private System.Windows.Forms.Label label1;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucboLocationClass;
         private System.Windows.Forms.Panel panel2;

@@ -58,13 +58,13 @@ namespace DorvaVan.UI.Views
         private System.Windows.Forms.Panel panel3;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucboNameFilter;
         private System.Windows.Forms.Label label1;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnQueryQB;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnQueryQB;
         private Infragistics.Win.Misc.UltraLabel ulblQB;
         private Infragistics.Win.UltraWinGrid.UltraGrid uGridQB;
         private System.Windows.Forms.Panel panel1;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnRefresh;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnClose;
-        private DorvaVan.UI.ButtonStyle.RoundedButton ubtnImportUpdate;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnRefresh;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnClose;
+        private DorvaVan.Common.ButtonStyle.RoundedButton ubtnImportUpdate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private DorvaVan.WindowsControls.WindowControl windowControlNew;
         private System.Windows.Forms.Panel panel2;

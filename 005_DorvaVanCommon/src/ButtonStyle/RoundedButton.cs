@@ -2,9 +2,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-namespace DorvaVan.UI.ButtonStyle
+namespace DorvaVan.Common.ButtonStyle
 {
-    internal class RoundedButton : System.Windows.Forms.Button
+    public class RoundedButton : System.Windows.Forms.Button
     {
         public Color BorderColor = Color.LightGray;
         public int BorderSize = 0;
