@@ -100,8 +100,8 @@ namespace DorvaVan.Biz.ConfigurationService {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Biz.ConfigurationService.PaginationCriteria))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Biz.ConfigurationService.AuditTrailResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Common.QBErrorLogService.RequestBase))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Common.QBErrorLogService.RequestContext))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Common.QBErrorLogService.ContextUser))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Common.RequestContext))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DorvaVan.Common.ContextUser))]
     public partial class ConfigurationResponse : ResponseBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

@@ -10,7 +10,7 @@ namespace DorvaVan
     /// </summary>
     public class Invoice
     {
-        public bool isPeaseOfMind, canada, useClasses;
+        public bool isPeaseOfMind, canada, useClasses, isTelbeBex;
         public string clientQBID, payorName, memo, caseManger, authNumber, className;
         /// <summary>
         /// Stays null until a caller assigns a list.

@@ -7,7 +7,6 @@ using DorvaVan.Common.Configurations;
 using DorvaVan.Biz.Services.Messages.Responses;
 using System.Collections.Generic;
 using DorvaVan.Biz.ServiceHandlers;
-using DorvaVan.Common.Validators.Unused_ServerSideValidators;
 using dorletec.Framework.Common;
 namespace DorvaVan.Biz.Mangers
 {

@@ -5,7 +5,7 @@ using DorvaVan.Biz.QBTimeSheetService;
 using DorvaVan.Biz.ServiceHandlers;
 using DorvaVan.Biz.Services.Messages.Requests;
 using DorvaVan.Biz.Services.Messages.Responses;
-using digitalmesh.Framework.Common;
+using dorletec.Framework.Common;
 using DorvaVan.Common;
 using DorvaVan.Common.Configurations; 
 
@@ -210,7 +210,7 @@ namespace DorvaVan.Biz.Mangers
                 tsRequest.LoadOptions = new[] {"GetAuditTable"};
                 InvokeGetQbTimeSheets(gencentralRequest.TimeSheetRequest, gencentralResponse);
             }
-            if (gencentralResponse.QBTimeSheetResponse != null&& gencentralResponse.QBTimeSheetResponse.Acknowledge ==AcknowledgeType.Success)
+            if (gencentralResponse.QBTimeSheetResponse != null&& gencentralResponse.QBTimeSheetResponse.Acknowledge ==QBTimeSheetService.AcknowledgeType.Success)
             {
                 if(!string.IsNullOrEmpty(gencentralResponse.QBTimeSheetResponse .ServerError))
                 {
@@ -606,7 +606,7 @@ namespace DorvaVan.Biz.Mangers
             // Reads Acknowledge from the outer QBResponse, not from the inner QBTimeSheetResponse
             // that the invoke helper fills, so the result depends on what the QBResponse type sets
             // for that property by itself.
-            return gencentralResponse.Acknowledge == AcknowledgeType.Success;
+            return gencentralResponse.Acknowledge == Services.MessageBase.AcknowledgeType.Success;
         }
 
         /// <summary>

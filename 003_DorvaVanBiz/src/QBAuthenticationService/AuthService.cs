@@ -60,7 +60,7 @@ namespace DorvaVan.Biz.QBAuthenticationService
         private int GPSHorizontalAccruacyField;
         
         [System.Runtime.Serialization.OptionalField()]
-        private DorvaVan.Common.QBErrorLogService.ContextUser HomecareUserField;
+        private DorvaVan.Common.ContextUser HomecareUserField;
         
         [System.Runtime.Serialization.OptionalField()]
         private bool IsChangePasswordForceField;
@@ -361,7 +361,7 @@ namespace DorvaVan.Biz.QBAuthenticationService
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public DorvaVan.Common.QBErrorLogService.ContextUser HomecareUser {
+        public DorvaVan.Common.ContextUser HomecareUser {
             get {
                 return this.HomecareUserField;
             }

@@ -70,7 +70,7 @@ namespace DorvaVan.Biz.ServiceHandlers
             {
                 ServiceResponse = this.qbTSServiceClient.GetQBTimeSheetDetails(ServiceRequest);
                 // A null fault text is ignored, so ServiceErrorInfo stays empty even on Failure.
-                if (ServiceResponse.Acknowledge == AcknowledgeType.Failure && ServiceResponse.FaultMessage!=null)
+                if (ServiceResponse.Acknowledge == QBTimeSheetService.AcknowledgeType.Failure && ServiceResponse.FaultMessage!=null)
                     ServiceErrorInfo = ServiceResponse.FaultMessage;
 
             }
@@ -92,7 +92,7 @@ namespace DorvaVan.Biz.ServiceHandlers
             {
                 ServiceResponse = this.qbTSServiceClient.SetQBTimeSheetDetails(ServiceRequest);
                 // Unlike the Get call, this copies a null FaultMessage too.
-                if (ServiceResponse.Acknowledge == AcknowledgeType.Failure)
+                if (ServiceResponse.Acknowledge == QBTimeSheetService.AcknowledgeType.Failure)
                     ServiceErrorInfo = ServiceResponse.FaultMessage;
             }
             catch (Exception ex)

@@ -72,7 +72,7 @@ namespace DorvaVan.Biz.ServiceHandlers
                 ServiceResponse = this.qbImportServiceClient.GetQBImportInfo(ServiceRequest);
                 // The service reports failure through Acknowledge as well as by throwing, so both
                 // paths must fill ServiceErrorInfo.
-                if (ServiceResponse.Acknowledge == AcknowledgeType.Failure)
+                if (ServiceResponse.Acknowledge == QBImportService.AcknowledgeType.Failure)
                     ServiceErrorInfo = ServiceResponse.FaultMessage;
             }
             catch (Exception ex)
@@ -94,7 +94,7 @@ namespace DorvaVan.Biz.ServiceHandlers
                 ServiceResponse = this.qbImportServiceClient.SetQBImportInfo(ServiceRequest);
                 // When FaultMessage is null, this assigns null to ServiceErrorInfo rather than
                 // leaving it empty.
-                if (ServiceResponse.Acknowledge == AcknowledgeType.Failure)
+                if (ServiceResponse.Acknowledge == QBImportService.AcknowledgeType.Failure)
                     ServiceErrorInfo = ServiceResponse.FaultMessage;
             }
             catch (Exception ex)

@@ -12,7 +12,7 @@ namespace DorvaVan.Biz.Services.Messages.Responses
     /// reads only the member for the call it made.
     /// </summary>
     [DataContract]
-    public class QBResponse : ResponseBase
+    public class QBResponse : DorvaVan.Biz.Services.MessageBase.ResponseBase
     {
         /// <summary>
         /// Only members marked DataMember are serialized, so a new member needs this attribute to
