@@ -258,6 +258,11 @@ namespace Interop.QBFC13
             foreach (var line in rec.Elements().Where(e => e.Name.LocalName.EndsWith("Line")))
             {
                 line.AddFirst(new XElement("TxnLineID", NewID()));
+                // A line with neither rate nor amount is priced at its item's sales price.
+                var item = line.Element("Rate") != null || line.Element("Amount") != null || line.Element("ItemRef") == null ? null
+                    : Root.Elements().FirstOrDefault(t => Val(t, "ListID") == Val(line.Element("ItemRef"), "ListID"));
+                string price = item?.Descendants().FirstOrDefault(e => e.Name.LocalName == "Price" || e.Name.LocalName == "SalesPrice")?.Value;
+                if (price != null) line.Add(new XElement("Rate", price));
                 if (line.Element("Amount") == null && line.Element("Quantity") != null && line.Element("Rate") != null)
                     line.Add(new XElement("Amount", Num(Math.Round(Dbl(line, "Quantity") * Dbl(line, "Rate"), 2))));
                 if (line.Element("Amount") != null) total += Dbl(line, "Amount");

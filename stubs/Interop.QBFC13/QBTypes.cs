@@ -80,6 +80,9 @@ namespace Interop.QBFC13
         public IQBIDType ListID => I(); public IQBStringType EditSequence => S(); public IQBStringType FullName => S();
         public IQBBoolType IsActive => B(); public IQBStringType Email => S();
         public IQBENPreferredDeliveryMethodType PreferredDeliveryMethod => N<IQBENPreferredDeliveryMethodType>();
+        public IQBStringType Name => S(); public IQBStringType FirstName => S(); public IQBStringType MiddleName => S();
+        public IQBStringType LastName => S(); public IAddress BillAddress => Adr(); public IQBStringType Phone => S();
+        public IQBBaseRef CustomerTypeRef => R();
     }
     public class INamedAdd : IQBBase { public IQBStringType Name => S(); public IQBBoolType IsActive => B(); }
     public class ICustomerTypeAdd : INamedAdd { }
@@ -130,6 +133,9 @@ namespace Interop.QBFC13
         public IQBIDType ListID => I(); public IQBStringType EditSequence => S(); public IQBStringType Name => S();
         public IQBStringType SSN => S(); public IEmployeeAddress EmployeeAddress => N<IEmployeeAddress>();
         public IEmployeePayrollInfo EmployeePayrollInfo => N<IEmployeePayrollInfo>();
+        public IQBStringType FirstName => S(); public IQBStringType MiddleName => S(); public IQBStringType LastName => S();
+        public IQBStringType Phone => S(); public IQBStringType AltPhone => S(); public IQBStringType Email => S();
+        public IQBBoolType IsActive => B();
     }
 
     // Vendors

@@ -120,7 +120,7 @@ namespace DorvaVan.Biz.QBImportService {
     [DataContract(Name="QBImportCaregiverDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBImportCaregiverDto : object, IExtensibleDataObject {
         
-        public ExtensionDataObject ExtensionData { get; set; }
+        [System.ComponentModel.Browsable(false)] public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string CaregiverSSN { get; set; }
         [DataMember()] public string GenerationsCaregiver { get; set; }
@@ -133,7 +133,7 @@ namespace DorvaVan.Biz.QBImportService {
     [DataContract(Name="QBImportClassDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBImportClassDto : object, IExtensibleDataObject {
         
-        public ExtensionDataObject ExtensionData { get; set; }
+        [System.ComponentModel.Browsable(false)] public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string GenerationsClass { get; set; }
         [DataMember()] public string ListID { get; set; }

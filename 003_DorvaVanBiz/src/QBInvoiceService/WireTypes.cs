@@ -168,23 +168,9 @@ namespace DorvaVan.Biz.QBInvoiceService {
         [EnumMember()]
         BillingRate,
         [EnumMember()]
-        CustomTran,
-        [EnumMember()]
-        DefaultItem,
-        [EnumMember()]
-        DefaultItem2,
-        [EnumMember()]
-        DetailByFundedServiceByStaffWitNote,
-        [EnumMember()]
-        DetailByServiceByStaffWithNotes,
-        [EnumMember()]
         INV_SUMMARIZEWITHNONAMES,
         [EnumMember()]
-        InvoiceByDateandService,
-        [EnumMember()]
         Peace_of_mind,
-        [EnumMember()]
-        Peace_of_mind2,
         [EnumMember()]
         ProfessionalPlusAuthNumber,
         [EnumMember()]
@@ -222,14 +208,6 @@ namespace DorvaVan.Biz.QBInvoiceService {
         [EnumMember()]
         SummaryWithOutName,
         [EnumMember()]
-        SvcDate,
-        [EnumMember()]
-        SvcDateEmp,
-        [EnumMember()]
-        SvcDateEmpName,
-        [EnumMember()]
-        SvcName_EE,
-        [EnumMember()]
         ZeroPrice,
         [EnumMember()]
         detailByEE,
@@ -238,11 +216,21 @@ namespace DorvaVan.Biz.QBInvoiceService {
         [EnumMember()]
         nrmlservices,
         [EnumMember()]
-        servicedate,
-        [EnumMember()]
-        servicedateeployee,
-        [EnumMember()]
         summaryWithoutNames,
+        // The line descriptions of Company Settings (QbInvoiceDescr 1-9) under the names the invoice builders use.
+        SvcDateEmp = Service_Code_Service_Description_Placement,
+        SvcDateEmpName = Service_Code_Service_Description_Placement_Caregiver,
+        SvcDate = Service_Code_Service_Description_Service_Location,
+        SvcName_EE = Service_Description,
+        CustomTran = Service_Code_Service_Description,
+        DefaultItem = Service_Description_Placement,
+        DefaultItem2 = Service_Description_Placement_Caregiver,
+        Peace_of_mind2 = Service_Description_Service_Location,
+        servicedate = DefaultItem,
+        servicedateeployee = DefaultItem2,
+        DetailByServiceByStaffWithNotes = SvcDateEmp,
+        InvoiceByDateandService = SvcDate,
+        DetailByFundedServiceByStaffWitNote = Peace_of_mind2,
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -481,6 +469,17 @@ namespace DorvaVan.Biz.QBInvoiceService {
         [DataMember()] public System.Nullable<int> ClientId { get; set; }
         [DataMember()] public string ClientName { get; set; }
         [DataMember()] public string QuickbooksId { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name="ClientPayorList", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
+    public partial class ClientPayorList : object, IExtensibleDataObject {
+        
+        public ExtensionDataObject ExtensionData { get; set; }
+        
+        [DataMember()] public System.Nullable<int> ClientID { get; set; }
+        [DataMember()] public System.Nullable<int> PayorID { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -150,6 +150,12 @@ namespace DorvaVan.Biz.QBTimeSheetService {
         
         public ExtensionDataObject ExtensionData { get; set; }
         
+        [DataMember()] public int PayPeriodId { get; set; }
+        [DataMember()] public string SocialSecNum { get; set; }
+        [DataMember()] public int ClientID { get; set; }
+        [DataMember()] public string Caregiver { get; set; }
+        [DataMember()] public string Client { get; set; }
+        [DataMember()] public System.Nullable<decimal> Hours { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -159,6 +165,11 @@ namespace DorvaVan.Biz.QBTimeSheetService {
         
         public ExtensionDataObject ExtensionData { get; set; }
         
+        [DataMember()] public int PayPeriodId { get; set; }
+        [DataMember()] public System.Nullable<System.DateTime> StartDate { get; set; }
+        [DataMember()] public System.Nullable<System.DateTime> EndDate { get; set; }
+        [DataMember()] public bool Transferred { get; set; }
+        [DataMember()] public System.Nullable<int> Selected_ID { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

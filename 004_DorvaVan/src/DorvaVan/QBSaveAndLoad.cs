@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DorvaVan.Biz;
 using DorvaVan.Biz.QBExportService;
 using DorvaVan.Common;
-using DorvaVan.Controllers;
-using DorvaVan.Setting;
 
 namespace DorvaVan
 {

@@ -345,11 +345,9 @@ namespace DorvaVan
             {
                 try
                 {
-                    // Creates the QBFC session manager through its registered COM CLSID. If the
-                    // class is not registered, the exception message mentions CLSID, and that is
-                    // what the first check in the catch looks for.
-                    sm = (QBSessionManager)Activator.CreateInstance
-                                         (Marshal.GetTypeFromCLSID(new Guid("{22E885D7-FB0B-49E3-B905-CCA6BD526B52}")));
+                    // Creates the QBFC session manager directly, as frmQBUpdate and
+                    // frmQBCreateInvoices do; there is no COM class to look up by CLSID here.
+                    sm = new QBSessionManager();
 
                     // The application name comes from the assembly product name. QuickBooks shows
                     // this name when asking the user to authorize the integrated application.
@@ -408,8 +406,8 @@ namespace DorvaVan
                     Utilities.writeLog(x.ToString());
                     Utilities.writeException(x, Tokens.AgencyID, Tokens.UserName);
                     // The session is closed with bSilent set to true so no second dialog appears.
-                    // KillSession still rethrows, and sm may be null if CreateInstance failed, so
-                    // this call can throw into StartQBSession's catch, which returns null.
+                    // KillSession still rethrows, so this call can throw into StartQBSession's
+                    // catch, which returns null.
                     KillSession(sm, true);
                     sm = null;
                 }

@@ -11,6 +11,7 @@ using DorvaVan.Biz;
 using DorvaVan.Biz.Data;
 using DorvaVan.Biz.Mangers;
 using Infragistics.Win.Misc;
+using QBExportService = DorvaVan.Biz.QBExportService;
 namespace WelsaRoLib
 {
 	public partial class frmQBSelectItem : System.Windows.Forms.Form

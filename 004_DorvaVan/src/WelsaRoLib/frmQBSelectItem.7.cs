@@ -6,8 +6,6 @@ using DorvaVan;
 using DorvaVan.Common;
 using DorvaVan.UI.Views;
 using DorvaVan.UI;
-using DorvaVan.UI.Model;
-using DorvaVan.UI.Presenter;
 using Interop.QBFC13;
 using DorvaVan.Biz;
 using DorvaVan.Biz.QBExportService;

@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using DorvaVan.Biz;
 using DorvaVan.Common;
 using DorvaVan.Biz.QBExportService;
-using DorvaVan.Biz.Data.DataFactory;
 using DorvaVan.Biz.Mangers;
-using DorvaVan.Biz.QBManager;
 using Interop.QBFC13;
 using System.Linq;
 

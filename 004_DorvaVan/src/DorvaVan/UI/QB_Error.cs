@@ -6,7 +6,6 @@ using DorvaVan.Common;
 using DorvaVan.Biz.Mangers;
 using DorvaVan.Biz;
 using DorvaVan.Biz.QBExportService;
-using DorvaVan.Biz.QBCustomerService;
 
 namespace DorvaVan.UI
 {

@@ -6,7 +6,6 @@ using MVCSharp.Core;
 
 using DorvaVan.UI.Views;
 using DorvaVan.Common;
-using DorvaVan.Common.Utils;
 using DorvaVan.ApplicationLogic.Tasks;
 using DorvaVan.ApplicationLogic.Interfaces;
 using DorvaVan.Common.Constants;
@@ -110,7 +109,7 @@ namespace DorvaVan.ApplicationLogic.Controllers
                 tokenRequest = new TokenRequest
                 {
                     ClientTag = DorvaVan.Configuration.DefaultSiteConfigurationProvider.Instance.ClientTag,
-                    Context = new DorvaVan.Common.QBErrorLogService.RequestContext
+                    Context = new DorvaVan.Common.RequestContext
                     {
                         RepositoryName = View.AgencyID.ToLower(),
                         RemoteHostAddress = string.IsNullOrEmpty(publicIP) ? string.Empty : publicIP

@@ -7,7 +7,6 @@ using MVCSharp.Core.Configuration.Views;
 
 using DorvaVan.Common;
 using DorvaVan.Common.Constants;
-using DorvaVan.Common.Utils;
 using DorvaVan.Biz.Data;
 using DorvaVan.ApplicationLogic.Tasks;
 using DorvaVan.ApplicationLogic.Interfaces;

@@ -1,6 +1,5 @@
 using MVCSharp.Core;
 
-using DorvaVan.Common.Utils;
 using DorvaVan.ApplicationLogic.Interfaces;
 using DorvaVan.ApplicationLogic.Tasks;
 using DorvaVan.Configuration;

@@ -2,7 +2,7 @@ using MVCSharp.Core.Tasks;
 using DorvaVan.ApplicationLogic.Controllers;
 using MVCSharp.Core.Configuration.Tasks;
 using MVCSharp.Core;
-using DorvaVan.Common.QBErrorLogService;
+using DorvaVan.Common;
 
 namespace DorvaVan.ApplicationLogic.Tasks
 {

@@ -1,5 +1,3 @@
-using DorvaVan.Biz.Base;
-using DorvaVan.Biz.Controllers;
 using DorvaVan.Common;
 using System;
 using System.Windows.Forms;

@@ -14,49 +14,14 @@ using DorvaVan.Biz;
 using DorvaVan.Biz.QBExportService;
 using DorvaVan.Biz.QBInvoiceService;
 using DorvaVan.Biz.Mangers;
-using DorvaVan.Biz.ServicesAccess;
-using DorvaVan.Biz.ServicesAccess.CommandFactory;
-using DorvaVan.Biz.ServicesAccess.ResultHandlers;
-using DorvaVan.Biz.Wrapers;
 using DorvaVan.Common;
 using DorvaVan.Common.Configurations;
-using DorvaVan.UI.Controllers;
-using DorvaVan.UI.Helpers;
 using DorvaVan.WindowsControls;
 
 namespace DorvaVan.UI.Views
 {
     public partial class frmQBCreateInvoices : Form
     {
-        private bool bUseClasses = false;
-        public string LicenseKey { get; set; }
-        private bool isQBOE = false;
-        private Localizations QbLocal;
-        AdminOptionsDto CompanyConfig = null;
-        
-        private UltraGrid ugClients;
-        private UltraDateTimeEditor udtDateFrom;
-        private UltraDateTimeEditor udtDateThru;
-        private UltraCombo ucboPayor;
-        private UltraDateTimeEditor udtDateInvoice;
-        private UltraCombo ucboClassTracking;
-        private UltraListView ulvSpecificServices;
-        private CheckBox uChkAbbreviateCaregiverLastName;
-        private CheckBox uchkRecd;
-        private CheckBox uchkRollUp;
-        private CheckBox chkQBUnBilled;
-        private CheckBox uChkInvoiceByService;
-        private CheckBox chkTransferTSBilled;
-        private CheckBox chkIncludeNotesInLineItem;
-        private CheckBox uChkInvoiceByServiceandcaregiver;
-
-
-        public string strARName = string.Empty;
-
-        frmProgress objFrmProgress = null;
-       
-        List<TmpQbTsAuditClientDto> ErrorClient = null;
-
         #region Create Invoices - Can Canada Form
 
         #region bifrost
@@ -165,7 +130,7 @@ namespace DorvaVan.UI.Views
             {
                 QBInvoiceManager.GetInvoicesToXfer(Tokens.AccessToken, chkQBUnBilled.Checked, uchkRecd.Checked,
                         udtDateFrom.DateTime, udtDateThru.DateTime, ClientIDs, Services, invoicedBy, isTelbeBex, isQBOE,
-                        dtPayorId, out flatrates, out summaryWithNames, out summaryWithoutNames);
+                        dtPayorId, ref flatrates, ref summaryWithNames, ref summaryWithoutNames);
             }
             catch (Exception ex)
             {
@@ -369,7 +334,7 @@ namespace DorvaVan.UI.Views
                     {
                         QBInvoiceManager.UpdateTimesheetAsBilled(Tokens.AccessToken,
                         chkQBUnBilled.Checked, uchkRecd.Checked, udtDateFrom.DateTime, udtDateThru.DateTime, ClientIDs, Services, isQBOE,
-                        invoicedBy, dtPayorId, out nTransferedShifts, out nUpdatedAsBilled, (bool)chkTransferTSBilled.Checked);
+                        invoicedBy, dtPayorId, ref nTransferedShifts, ref nUpdatedAsBilled, (bool)chkTransferTSBilled.Checked);
                     }
                 }
             }

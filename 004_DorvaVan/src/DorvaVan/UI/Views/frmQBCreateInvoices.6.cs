@@ -5,12 +5,9 @@ namespace DorvaVan.UI.Views
     using System.Linq;
     using System.Windows.Forms;
     using WelsaRoLib.Biz.DataTransferObjects.Mappers;
-    using WelsaRoLib.Biz.Requests;
     using DorvaVan.Biz;
     using DorvaVan.Biz.QBInvoiceService;
     using DorvaVan.Common;
-    using DorvaVan.UI.WindowsControls;
-    using DorvaVan.UI.WindowsControls.Forms;
 
     /// <summary>
     /// Presentation logic for the view of the Frmqbcreateinvoices form.
@@ -273,7 +270,7 @@ namespace DorvaVan.UI.Views
             {
                 Utilities.ShowError(ex.Message);
                 Utilities.writeLog("Error in detailByEE() :" + ex.Message);
-                Utilities.writeException(ex, DorvaVan.Common.Tokens.AgencyID, DorvaVan.Common.Tokens.UserName);
+                Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
             }
         }
 
@@ -329,7 +326,7 @@ namespace DorvaVan.UI.Views
             {
                 Utilities.ShowError(ex.Message);
                 Utilities.writeLog("Error in fnFourUnit() :" + ex.Message);
-                Utilities.writeException(ex, DorvaVan.Common.Tokens.AgencyID, DorvaVan.Common.Tokens.UserName);
+                Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
             }
         }
 
@@ -370,7 +367,7 @@ namespace DorvaVan.UI.Views
             {
                 Utilities.ShowError(ex.Message);
                 Utilities.writeLog("Error in MemoDescription() :" + ex.Message);
-                Utilities.writeException(ex, DorvaVan.Common.Tokens.AgencyID, DorvaVan.Common.Tokens.UserName);
+                Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
             }
         }
 
@@ -447,7 +444,7 @@ namespace DorvaVan.UI.Views
             {
                 Utilities.ShowError(ex.Message);
                 Utilities.writeLog("Error in summaryByService() :" + ex.Message);
-                Utilities.writeException(ex, DorvaVan.Common.Tokens.AgencyID, DorvaVan.Common.Tokens.UserName);
+                Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
             }
         }
 
@@ -467,7 +464,7 @@ namespace DorvaVan.UI.Views
             {
                 Utilities.ShowError(ex.Message);
                 Utilities.writeLog("Error in PeaceOfMind() :" + ex.Message);
-                Utilities.writeException(ex, DorvaVan.Common.Tokens.AgencyID, DorvaVan.Common.Tokens.UserName);
+                Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
             }
         }
 
@@ -503,7 +500,7 @@ namespace DorvaVan.UI.Views
             {
                 Utilities.ShowError(ex.Message);
                 Utilities.writeLog("Error in detailByEE2() :" + ex.Message);
-                Utilities.writeException(ex, DorvaVan.Common.Tokens.AgencyID, DorvaVan.Common.Tokens.UserName);
+                Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
             }
         }
     }

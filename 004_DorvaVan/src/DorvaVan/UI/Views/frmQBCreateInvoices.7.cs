@@ -5,19 +5,10 @@ using System.Windows.Forms;
 using System.Linq;
 using MVCSharp.Core;
 using DorvaVan.Common;
-using DorvaVan.Exporters;
 using DorvaVan.Biz;
-using DorvaVan.Biz.Data.QBXmlRequests;
-using DorvaVan.Biz.WebRequest.Material;
-using DorvaVan.Biz.WebServiceInvoiceRequest;
 using DorvaVan.UI;
 using DorvaVan.Biz.QBInvoiceService;
-using DorvaVan.Biz.WebRequestTransactions;
 using WelsaRoLib.Biz.DataTransferObjects.Mappers;
-using DorvaVan.UI.Controllers;
-using DorvaVan.UI.Model;
-using DorvaVan.Biz.Data.QBDataObjects;
-using DorvaVan.Biz.Data.DataObjects;
 using DorvaVan.WindowsControls;
 
 namespace DorvaVan.UI.Views

@@ -13,8 +13,6 @@ using MVCSharp;
 using DorvaVan.Biz;
 using DorvaVan.Biz.Data;
 using DorvaVan.Common;
-using DorvaVan.UI.Controllers;
-using DorvaVan.WindowsControls.Grid;
 using DorvaVan.Biz.QBInvoiceService;
 using DorvaVan.WindowsControls;
 

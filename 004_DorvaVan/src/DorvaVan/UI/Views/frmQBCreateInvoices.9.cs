@@ -8,9 +8,6 @@ namespace DorvaVan.UI.Views
     using System.Windows.Forms;
     using Interop.QBFC13;
     using Infragistics.Win.UltraWinEditors;
-    using DorvaVan.UI.Services;
-    using DorvaVan.UI.Views.Interfaces;
-    using DorvaVan.Biz.QBToolsService;
     using DorvaVan.Common.Configurations;
     using DorvaVan.Biz;
     using DorvaVan.Biz.QBInvoiceService;

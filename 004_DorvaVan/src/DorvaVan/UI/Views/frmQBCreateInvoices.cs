@@ -14,15 +14,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using DorvaVan.Biz.Mangers;
 using MVCSharp;
-using DorvaVan.Biz.Controllers;
 using DorvaVan.Common;
 using DorvaVan.Biz.DataTransferObjects;
 using DorvaVan.UI;
 using DorvaVan.Biz.Data;
-using digitalmesh.Framework.Localization;
-using DorvaVan.UI.UIControls.Panels;
 using Infragistics.Win.UltraWinListView;
-using digitalmesh.Framework.Windows;
 
 
 namespace DorvaVan.UI.Views
@@ -183,7 +179,7 @@ namespace DorvaVan.UI.Views
                     }
                     else
                     {
-                        bool SSNPersonalDataStatus = QuickBooksBase.IsSSNPersonalDataAccessibleInQB();
+                        QBStatus SSNPersonalDataStatus = QuickBooksBase.IsSSNPersonalDataAccessibleInQB();
 
                         FillMessage();
                     }

@@ -10,7 +10,7 @@ using QBTimeSheetService = DorvaVan.Biz.QBTimeSheetService;
 
 namespace DorvaVan.UI.Views
 {
-    public class frmQBTsheetXfer : System.Windows.Forms.Form
+    public partial class frmQBTsheetXfer : System.Windows.Forms.Form
     {
         /// <summary>
         /// Audits the timesheet pay codes against QuickBooks and returns one row per problem found.

@@ -1,14 +1,11 @@
 using DorvaVan.Biz;
 using DorvaVan.Biz.Data;
-using DorvaVan.UI.Models;
 using Infragistics.Win.UltraWinGrid;
 using Interop.QBFC13;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using DorvaVan.BizRules;
-using DorvaVan.BizRules.Models;
 using System.Linq;
 using DorvaVan.Common;
 using System.Collections;
@@ -16,8 +13,6 @@ using System.Collections.Generic;
 using DorvaVan.Biz.QBTimeSheetService;
 using DorvaVan.Biz.Mangers;
 using Infragistics.Win;
-using DorvaVan.UI.Views.Crystal_Reports;
-using DorvaVan.Biz.QBVendorService;
 using Infragistics.Win.UltraWinEditors;
 
 namespace DorvaVan.UI.Views
@@ -291,7 +286,7 @@ namespace DorvaVan.UI.Views
 														colfixed.Add(strSSN + strPayrollItem);
 													}
 												}
-												else if (auditform.UpdateSystem == QBAudit.UpdateSystem.UpdateQuickbooks)
+												else if (auditform.UpdateSystem == QBAudit.UpdateSystem.UpdateQB)
 												{
 
 													// QuickBooks takes the Generations rate for this

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using dorletec.QuickBooks;
 using Infragistics.Win.UltraWinGrid;
 using System.ServiceModel;
 using DorvaVan.Common;
@@ -11,7 +10,6 @@ using DorvaVan.Biz;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using DorvaVan.UI.Service;
 using System.Collections.Generic;
 using DorvaVan.Biz.QBTimeSheetService;
 using DorvaVan.Biz.Mangers;

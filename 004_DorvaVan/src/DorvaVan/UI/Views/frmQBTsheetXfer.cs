@@ -5,7 +5,6 @@ using MVCSharp.Core;
 using MVCSharp.Core.ViewHandling;
 using Infragistics.Win.UltraWinGrid;
 using DorvaVan.Common;
-using DorvaVan.Biz.APIService;
 using DorvaVan.Biz;
 using DorvaVan.Biz.Mangers;
 using DorvaVan.Biz.QBTimeSheetService;

@@ -5,13 +5,9 @@ using Infragistics.Win.UltraWinGrid;
 
 using MVCSharp.Core.ViewHandling;
 
-using DorvaVan.Core;
-using DorvaVan.UI.Controllers;
-using DorvaVan.UI.Models;
 using DorvaVan.Common;
 
 using DorvaVan.Biz;
-using DorvaVan.Biz.QuickBooks;
 using DorvaVan.Biz.Mangers;
 using DorvaVan.Biz.QBImportService;
 

@@ -6,14 +6,12 @@ using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DorvaVan.QBBillCreate;
 using DorvaVan.QuickBookStore;
 using DorvaVan.Biz.QBExportService;
 using System.Drawing.Drawing2D;
 using DorvaVan.Biz.Mangers;
 using DorvaVan.Biz.QBImportService;
 using DorvaVan.Common;
-using DorvaVan.Biz.QBEXServices;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Interop.QBFC13;
@@ -309,7 +307,7 @@ namespace DorvaVan.UI.Views
                 caregiver.Zip = string.Empty;
             }
             // The save runs even when validation failed. A result of 0 means the save failed.
-            int result = QBImportManager.SaveCaregiver(Tokens.AccessToken, caregiver, out outString);
+            int result = QBImportManager.SaveCaregiver(Tokens.AccessToken, caregiver, ref outString);
             // Messages are joined in this order: e-mail, then the save's own output, then ZIP, one
             // per line.
             if (validateOutputEmail.Length > 0)
@@ -429,7 +427,7 @@ namespace DorvaVan.UI.Views
 
                     itemOtherChargeRet = itemOtherChargeRetList.GetAt(0);
 
-                    ServicesDto expItem = null;
+                    DorvaVan.Biz.QBImportService.ServicesDto expItem = null;
 
                     // Apostrophes are doubled for the description lookup, so "O'Neil" is searched
                     // as "O''Neil".
@@ -439,7 +437,7 @@ namespace DorvaVan.UI.Views
                     // stored status.
                     if (expItem == null)
                     {
-                        expItem = new ServicesDto();
+                        expItem = new DorvaVan.Biz.QBImportService.ServicesDto();
                         expItem.ServiceCode = 0;
                         expItem.FlatRate = false;
                         expItem.Status = 'A';
@@ -575,12 +573,12 @@ namespace DorvaVan.UI.Views
 
                     IItemServiceRetList serviceRetList = (IItemServiceRetList)response.Detail;
                     itemServiceRet = serviceRetList.GetAt(0);
-                    ServicesDto serviceItem = null;
+                    DorvaVan.Biz.QBImportService.ServicesDto serviceItem = null;
                     // The lookup uses the escaped name, the same text that was sent to QuickBooks.
                     serviceItem = QBImportManager.GetServiceByDescription(Tokens.AccessToken, tempService);
                     if (serviceItem == null)
                     {
-                        serviceItem = new ServicesDto();
+                        serviceItem = new DorvaVan.Biz.QBImportService.ServicesDto();
                         serviceItem.ServiceCode = 0;
                         serviceItem.ShortDescription = "";
                         serviceItem.FlatRate = false;

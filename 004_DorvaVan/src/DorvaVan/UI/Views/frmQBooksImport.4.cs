@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Microsoft.VisualBasic.CompilerServices;
 namespace DorvaVan.UI.Views
 {
     public partial class frmQBooksImport : Form

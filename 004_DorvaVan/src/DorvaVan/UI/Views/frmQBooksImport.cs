@@ -11,13 +11,10 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using DorvaVan.Biz.QBExportService;
-using DorvaVan.Common.QuickBooks;
 using System.Linq;
 using DorvaVan.Common;
-using DorvaVan.UI.CommonStyle;
 
 using DorvaVan.Biz.QBImportService;
-using DorvaVan.Common.Services.EncryptionDecryption;
 
 namespace DorvaVan.UI.Views
 {
@@ -119,14 +116,14 @@ namespace DorvaVan.UI.Views
                 // This index is taken before the import and reapplied to the reloaded grid below,
                 // so the row order after reloading decides which row ends up selected again.
                 activeIndex = uGridQB.DisplayLayout.ActiveRow.Index;
-                Biz.DataObjects.QBStatus status = Biz.DataObjects.QBStatus.SSNAllowed;
+                QBStatus status = QBStatus.SSNAllowed;
                 if (!isQBOE)
                 {
                     // Only the desktop edition is asked whether personal data such as SSNs may be
-                    // read; for QBOE the status stays SSNAllowed. A NoResult answer stops the
-                    // import before anything is written.
-                    status = Common.QuickBooks.QuickBooksBase.IsPersonalDataAccessible();
-                    if (status == Biz.DataObjects.QBStatus.NoResult)
+                    // read; for QBOE the status stays SSNAllowed. No answer (not connected, or no
+                    // request set) stops the import before anything is written.
+                    status = QuickBooksBase.IsPersonalDataAccessible();
+                    if (status == QBStatus.NotConnnected || status == QBStatus.MessageRequestFailure)
                         return;
                 }
 
@@ -150,7 +147,7 @@ namespace DorvaVan.UI.Views
                             // When the company identifies caregivers by SSN and QuickBooks refuses
                             // access to SSNs, employees cannot be matched. The import is stopped
                             // here, and the grid selection below is not restored.
-                            if (CompanyConfig.IsSSN && status == Biz.DataObjects.QBStatus.SSNNotAllowed)
+                            if (CompanyConfig.IsSSN && status == QBStatus.SSNNotAllowed)
                             {
 
                                 DorvaVan.Common.Utilities.ShowInfo("Generations is using Social Security Numbers for identifying caregivers, you need to allow access to Social Security Numbers in QuickBooks.  To change this preference in QuickBooks go to the Integrated Applications sections in Preferences", "QuickBooks Message");
@@ -326,7 +323,7 @@ namespace DorvaVan.UI.Views
                 object sessionTemp = null;
                 // A null session means QuickBooks could not be opened. The method returns without
                 // querying, and the grid keeps its previous contents.
-                sessionTemp = Common.QuickBooks.QuickBooksBase.SetQBSession(isQBOE);
+                sessionTemp = QuickBooksBase.SetQBSession(isQBOE);
                 if (sessionTemp == null)
                 {
                     return;
@@ -334,7 +331,7 @@ namespace DorvaVan.UI.Views
                 else
                     sessionMgr = (Interop.QBFC13.QBSessionManager)sessionTemp;
                 // Create the message set request object to hold our request
-                Interop.QBFC13.IMsgSetRequest requestMsgSet = Common.QuickBooks.QuickBooksBase.GetRequestMessageSet(sessionMgr);
+                Interop.QBFC13.IMsgSetRequest requestMsgSet = QuickBooksBase.GetRequestMessageSet(sessionMgr);
                 if (requestMsgSet == null)
                 {
                     // The session reference is cleared when no message set could be created, so
@@ -465,7 +462,7 @@ namespace DorvaVan.UI.Views
                 Cursor.Current = Cursors.Default;
                 // The catch path also ends the session, so a failure partway through the query
                 // does not leave QuickBooks connected.
-                Common.QuickBooks.QuickBooksBase.EndQBSession(sessionMgr);
+                QuickBooksBase.EndQBSession(sessionMgr);
                 Common.Utilities.ShowError(ex.Message.ToString(), "Generations Interface for QuickBooks");
                 DorvaVan.Common.Utilities.writeLog("frmQBooksImport : getQbClientsList() : " + ex.ToString());
                 DorvaVan.Common.Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
@@ -520,7 +517,7 @@ namespace DorvaVan.UI.Views
                 #region QB Request - To Query QB Employee list only active
                 //Create the session Manager object
                 object sessionTemp = null;
-                sessionTemp = Common.QuickBooks.QuickBooksBase.SetQBSession(isQBOE);
+                sessionTemp = QuickBooksBase.SetQBSession(isQBOE);
                 if (sessionTemp == null)
                 {
                     return;
@@ -528,7 +525,7 @@ namespace DorvaVan.UI.Views
                 else
                     sessionMgr = (Interop.QBFC13.QBSessionManager)sessionTemp;
                 // Create the message set request object to hold our request
-                Interop.QBFC13.IMsgSetRequest requestMsgSet = Common.QuickBooks.QuickBooksBase.GetRequestMessageSet(sessionMgr);
+                Interop.QBFC13.IMsgSetRequest requestMsgSet = QuickBooksBase.GetRequestMessageSet(sessionMgr);
                 if (requestMsgSet == null)
                 {
                     return;
@@ -652,7 +649,7 @@ namespace DorvaVan.UI.Views
             catch (Exception ex)
             {
                 Cursor.Current = Cursors.Default;
-                Common.QuickBooks.QuickBooksBase.EndQBSession(sessionMgr);
+                QuickBooksBase.EndQBSession(sessionMgr);
                 Common.Utilities.ShowError(ex.Message.ToString(), "Generations Interface for QuickBooks");
                 DorvaVan.Common.Utilities.writeLog("frmQBooksImport : getQbEmpList() : " + ex.ToString());
                 DorvaVan.Common.Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
@@ -703,7 +700,7 @@ namespace DorvaVan.UI.Views
                 #region QB Request - To Query QB Vendor list only active
                 //Create the session Manager object
                 object sessionTemp = null;
-                sessionTemp = Common.QuickBooks.QuickBooksBase.SetQBSession(isQBOE);
+                sessionTemp = QuickBooksBase.SetQBSession(isQBOE);
                 if (sessionTemp == null)
                 {
                     return;
@@ -711,7 +708,7 @@ namespace DorvaVan.UI.Views
                 else
                     sessionMgr = (Interop.QBFC13.QBSessionManager)sessionTemp;
                 // Create the message set request object to hold our request
-                Interop.QBFC13.IMsgSetRequest requestMsgSet = Common.QuickBooks.QuickBooksBase.GetRequestMessageSet(sessionMgr);
+                Interop.QBFC13.IMsgSetRequest requestMsgSet = QuickBooksBase.GetRequestMessageSet(sessionMgr);
                 if (requestMsgSet == null)
                 {
                     return;
@@ -819,7 +816,7 @@ namespace DorvaVan.UI.Views
             catch (Exception ex)
             {
                 Cursor.Current = Cursors.Default;
-                Common.QuickBooks.QuickBooksBase.EndQBSession(sessionMgr);
+                QuickBooksBase.EndQBSession(sessionMgr);
                 Common.Utilities.ShowError(ex.Message.ToString(), "Generations Interface for QuickBooks");
                 DorvaVan.Common.Utilities.writeLog("frmQBooksImport : getQbVendorList() : " + ex.ToString());
                 DorvaVan.Common.Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
