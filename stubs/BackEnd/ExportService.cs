@@ -41,6 +41,9 @@ namespace BackEnd
             var response = new QBExportResponse();
             switch (request.Action)
             {
+                case "QBErrorLog":
+                    QBErrorLog.Insert(store, request.QbErrors);
+                    break;
                 default:
                     throw Store.Unknown("Action", request.Action);
             }

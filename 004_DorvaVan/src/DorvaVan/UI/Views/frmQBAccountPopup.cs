@@ -44,10 +44,10 @@ namespace DorvaVan.UI.Views
         {
             Name = "frmQBAccountPopup";
             UGAccountList = new UltraGrid { Dock = DockStyle.Fill };
-            Button ok = new Button { Text = "OK", Size = new Size(80, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right, Location = new Point(300, 8) };
-            Button cancel = new Button { Text = "Cancel", Size = new Size(80, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right, Location = new Point(386, 8), DialogResult = DialogResult.Cancel };
-            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 42 };
-            buttons.Controls.AddRange(new Control[] { ok, cancel });
+            Button ok = new Button { Text = "OK", Size = new Size(80, 26) };
+            Button cancel = new Button { Text = "Cancel", Size = new Size(80, 26), DialogResult = DialogResult.Cancel };
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4) };
+            buttons.Controls.AddRange(new Control[] { cancel, ok });
             Controls.Add(UGAccountList);
             Controls.Add(buttons);
             ClientSize = new Size(476, 340);
