@@ -241,7 +241,7 @@ namespace BackEnd
         }
 
         /// <summary>The row as a T; a value the member can't hold (a code or a status word) is left out. Null for no row.</summary>
-        static T Read<T>(XElement row) where T : class, new()
+        internal static T Read<T>(XElement row) where T : class, new()
         {
             if (row == null) return null;
             var o = new T();

@@ -132,5 +132,36 @@ namespace BackEnd
             if (v == null && t.IsValueType && Nullable.GetUnderlyingType(t) == null) return;
             if (m is PropertyInfo prop) prop.SetValue(o, v); else ((FieldInfo)m).SetValue(o, v);
         }
+
+        /// <summary>A report as the real server's PDF, rendered plainly: the title, then one text line per row, 55 to a page.</summary>
+        public static byte[] Pdf(string title, IEnumerable<string> rows)
+        {
+            var all = new[] { title, "" }.Concat(rows).ToList();
+            var objects = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null,
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>" };
+            var kids = new List<string>();
+            for (int i = 0; i < all.Count; i += 55)
+            {
+                string text = "BT /F1 10 Tf 13 TL 40 780 Td\n" + string.Concat(all.Skip(i).Take(55)
+                    .Select(l => "(" + l.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") '\n")) + "ET";
+                objects.Add("<< /Length " + text.Length + " >>\nstream\n" + text + "\nendstream");
+                objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 792] /Resources << /Font << /F1 3 0 R >> >> /Contents " + objects.Count + " 0 R >>");
+                kids.Add(objects.Count + " 0 R");
+            }
+            objects[1] = "<< /Type /Pages /Kids [" + string.Join(" ", kids) + "] /Count " + kids.Count + " >>";
+            var pdf = new System.Text.StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (int i = 0; i < objects.Count; i++)
+            {
+                offsets.Add(pdf.Length);
+                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
+            }
+            int xref = pdf.Length;
+            pdf.Append("xref\n0 ").Append(objects.Count + 1).Append("\n0000000000 65535 f \n");
+            foreach (int o in offsets) pdf.Append(o.ToString("D10")).Append(" 00000 n \n");
+            pdf.Append("trailer\n<< /Size ").Append(objects.Count + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            // One byte per character (Latin-1), so the lengths and offsets above hold.
+            return System.Text.Encoding.GetEncoding(28591).GetBytes(pdf.ToString());
+        }
     }
 }

@@ -19,7 +19,7 @@ namespace Interop.QBFC13
     public enum ENOpenMode { omDontCare, omMultiUser, omSingleUser }
     public enum ENORSalesPurchase { orspSalesOrPurchase, orspSalesAndPurchase }
     public enum ENRqOnError { roeContinue }
-    public enum ENUseTimeDataToCreatePaychecks { utdtcpUseTimeData, utdtcpDoNotUseTimeData }
+    public enum ENUseTimeDataToCreatePaychecks { utdtcpDoNotUseTimeData, utdtcpUseTimeData }
     public enum ENWageType { wtHourlyRegular }
     // Same order as the program's QuickBookBase.QBAcctTypeDesc, which the numeric code is cast to.
     public enum ENAccountType

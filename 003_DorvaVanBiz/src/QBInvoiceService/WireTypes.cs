@@ -15,6 +15,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ResponseBase", Namespace="http://www.homecare.com/")]
     public partial class ResponseBase : object, IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public AcknowledgeType Acknowledge { get; set; }
@@ -45,6 +46,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="AuditReportSource", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class AuditReportSource : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public AdminOptionsReportsDto[] AdminOptions { get; set; }
@@ -68,6 +70,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="AdminOptionsReportsDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class AdminOptionsReportsDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -77,6 +80,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBClassTsheetAuditDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBClassTsheetAuditDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -86,6 +90,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBClientPayorTsheetAuditDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBClientPayorTsheetAuditDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -95,6 +100,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBClientTsheetAuditDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBClientTsheetAuditDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -104,6 +110,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBEmployeeTsheetAuditDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBEmployeeTsheetAuditDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -113,6 +120,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBMissedSchedulesDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBMissedSchedulesDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -122,6 +130,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBServicesTsheetAuditDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBServicesTsheetAuditDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -131,6 +140,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBTsAuditServicesQBOnline", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBTsAuditServicesQBOnline : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -140,6 +150,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="TmpQBClientsWithoutEmailDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class TmpQBClientsWithoutEmailDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -149,6 +160,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ClientBillingExportWADto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class ClientBillingExportWADto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -158,6 +170,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ClientBillingExportWisconsinDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class ClientBillingExportWisconsinDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
     }
@@ -172,15 +185,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
         [EnumMember()]
         Peace_of_mind,
         [EnumMember()]
-        ProfessionalPlusAuthNumber,
-        [EnumMember()]
-        ProfessionalStandard,
-        [EnumMember()]
         ProfessionalStandardWithCM,
-        [EnumMember()]
-        ProfessionalStandardWithDescr,
-        [EnumMember()]
-        RateWithName,
         [EnumMember()]
         Service_Code_Service_Description,
         [EnumMember()]
@@ -200,11 +205,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
         [EnumMember()]
         Simple,
         [EnumMember()]
-        Standard,
-        [EnumMember()]
         Summary,
-        [EnumMember()]
-        SummaryProfessionalStandardWithDescr,
         [EnumMember()]
         SummaryWithOutName,
         [EnumMember()]
@@ -231,6 +232,13 @@ namespace DorvaVan.Biz.QBInvoiceService {
         DetailByServiceByStaffWithNotes = SvcDateEmp,
         InvoiceByDateandService = SvcDate,
         DetailByFundedServiceByStaffWitNote = Peace_of_mind2,
+        // and under the names the estimate builder uses.
+        Standard = SvcDateEmp,
+        ProfessionalStandard = SvcDate,
+        RateWithName = SvcName_EE,
+        ProfessionalStandardWithDescr = DefaultItem,
+        SummaryProfessionalStandardWithDescr = DefaultItem2,
+        ProfessionalPlusAuthNumber = Peace_of_mind2,
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -238,6 +246,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ClientPayorDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class ClientPayorDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string BAddress1 { get; set; }
@@ -252,6 +261,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ClientTypeDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class ClientTypeDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public int ClientTypeID { get; set; }
@@ -271,6 +281,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ClientsBasicFilterInfoDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class ClientsBasicFilterInfoDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public int ClientId { get; set; }
@@ -283,6 +294,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="PayorListDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class PayorListDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public int PayorId { get; set; }
@@ -302,6 +314,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBInvoiceAuditExpenseDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBInvoiceAuditExpenseDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string ClientFirstName { get; set; }
@@ -316,6 +329,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBInvoiceSummaryDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBInvoiceSummaryDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string ClassName { get; set; }
@@ -342,6 +356,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBInvoiceWithOutSummaryDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBInvoiceWithOutSummaryDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string ClientPayorQBID { get; set; }
@@ -373,6 +388,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBInvoiceReportCriteria", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.Criteria")]
     public partial class QBInvoiceReportCriteria : object, IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public int PayorID { get; set; }
@@ -393,6 +409,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBTsAuditClientPayors", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBTsAuditClientPayors : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<int> ClientId { get; set; }
@@ -405,6 +422,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="QBTsAuditServices", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class QBTsAuditServices : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<decimal> Cost { get; set; }
@@ -417,6 +435,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="TmpQBTsAuditClassDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class TmpQBTsAuditClassDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public string ClassName { get; set; }
@@ -428,6 +447,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="TmpQbTsAuditClientDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class TmpQbTsAuditClientDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<int> ClientID { get; set; }
@@ -439,6 +459,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="TmpQbTsAuditServiceItemDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class TmpQbTsAuditServiceItemDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<decimal> Cost { get; set; }
@@ -452,6 +473,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="TmpQbTsAuditClientPayorDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class TmpQbTsAuditClientPayorDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<int> ClientID { get; set; }
@@ -464,6 +486,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="VIWqbTSAuditClientDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class VIWqbTSAuditClientDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<int> ClientId { get; set; }
@@ -476,6 +499,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="ClientPayorList", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects")]
     public partial class ClientPayorList : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<int> ClientID { get; set; }
@@ -487,6 +511,7 @@ namespace DorvaVan.Biz.QBInvoiceService {
     [DataContract(Name="vw_rptBillingDetailDto", Namespace="http://schemas.datacontract.org/2004/07/Homecare.Biz.DataTransferObjects.QBDTOs")]
     public partial class vw_rptBillingDetailDto : object, IExtensibleDataObject {
         
+        [System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData { get; set; }
         
         [DataMember()] public System.Nullable<decimal> Billable { get; set; }

@@ -159,7 +159,7 @@ namespace DorvaVan.Tests.Import
             Import("Chatham", "Decatur");
 
             Assert.Equal(5, boxes.Count(b => b == "Generations was updated with QuickBooks data successfully"));
-            Assert.Equal("80000012-1700000000", (string)Rows("Services").Single(s => (string)s.Attribute("ServiceCode") == "PC").Attribute("QuickBooksID"));
+            Assert.Equal("80000012-1700000000", (string)Rows("Services").Single(s => (string)s.Attribute("ServiceCode") == "1").Attribute("QuickBooksID"));
             var supplies = Rows("OtherExpenses").Single(s => (string)s.Attribute("Description") == "Supplies");
             Assert.Equal(new[] { "2", "Active" }, new[] { "ItemTypeID", "Status" }.Select(a => (string)supplies.Attribute(a)));
             Assert.Equal(new[] { "Private Pay", "Medicaid Waiver", "Hospice" }, Rows("ClientTypes").Select(t => (string)t.Attribute("Name")));

@@ -34,6 +34,7 @@ namespace DorvaVan.UI.Views
             menu.Items.Add(Menu("&File", Item("E&xit", (s, e) => Close())));
             menu.Items.Add(Menu("&Settings", Item("&Company Settings", (s, e) => Navigate(MainTask.CompanySettings))));
             menu.Items.Add(Menu("&Transfer", Item("Transfer &Invoices", (s, e) => ShowInvoices()),
+                Item("Transfer &Timesheets", (s, e) => new frmQBTsheetXfer { MdiParent = this }.Show()),
                 Item("I&mport from QuickBooks", (s, e) => new frmQBooksImport { MdiParent = this }.Show()),
                 Item("&Export to QuickBooks", (s, e) => new frmQBUpdate { MdiParent = this }.Show())));
             menu.Items.Add(Menu("&Help",

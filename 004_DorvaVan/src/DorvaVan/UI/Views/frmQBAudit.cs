@@ -46,7 +46,8 @@ namespace DorvaVan.UI.Views
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            Program.QBForms.Remove(this);
+            if (((System.Collections.IList)Program.QBForms).Contains(this))
+                Program.QBForms.Remove(this);
             base.OnFormClosed(e);
         }
 
@@ -55,8 +56,8 @@ namespace DorvaVan.UI.Views
             if (Visible)
             {
                 UpdateSystem = QBAudit.UpdateSystem.None;
-                Program.QBForms.Remove(this);
-                Program.QBForms.Add(this);
+                if (!((System.Collections.IList)Program.QBForms).Contains(this))
+                    Program.QBForms.Add(this);
             }
             base.OnVisibleChanged(e);
         }
