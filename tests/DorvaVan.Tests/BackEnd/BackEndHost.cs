@@ -5,6 +5,11 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel.Configuration;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DorvaVan.Biz.QBAuthenticationService;
+using DorvaVan.Common;
 using Xunit;
 
 namespace DorvaVan.Tests.BackEnd
@@ -48,6 +53,39 @@ namespace DorvaVan.Tests.BackEnd
         {
             process.Kill();
             process.WaitForExit();
+        }
+
+        /// <summary>Signs the sample user in as the program does and keeps the token in Tokens.</summary>
+        public static void SignIn()
+        {
+            var client = new QBAuthenticationServiceClient();
+            Tokens.AccessToken = client.GetToken(new TokenRequest { ClientTag = "tests", Context = new RequestContext { RepositoryName = "demo", RemoteHostAddress = "127.0.0.1" } }).AccessToken;
+            client.Close();
+            client = new QBAuthenticationServiceClient();
+            client.Login(new LoginRequest { AccessToken = Tokens.AccessToken, UserName = "admin@sample.test", Password = "Admin#2024", AgencyId = "demo" });
+            client.Close();
+        }
+
+        /// <summary>
+        /// Mono's WCF client completes a call through the thread's synchronization context, which a
+        /// form would otherwise install here, where nothing pumps it while the call waits.
+        /// </summary>
+        public static void LeaveSynchronizationContext()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+                SynchronizationContext.SetSynchronizationContext(null);
+        }
+
+        /// <summary>Changes the agency's data while the stand-in is stopped; its sign-ins end with it.</summary>
+        public void EditData(Action<XElement> edit)
+        {
+            Stop();
+            var doc = XDocument.Load(DataFile);
+            edit(doc.Root);
+            doc.Save(DataFile);
+            Start();
+            SignIn();
         }
 
         public void Dispose()

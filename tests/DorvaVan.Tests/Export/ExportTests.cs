@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using DorvaVan.Biz.QBAuthenticationService;
 using DorvaVan.Common;
 using DorvaVan.Tests.BackEnd;
 using DorvaVan.UI.Views;
@@ -34,12 +33,9 @@ namespace DorvaVan.Tests.Export
         public ExportTests()
         {
             File.Copy(Path.Combine(Dir, "SampleCompany.xml"), company, true);
-            SignIn();
+            BackEndHost.SignIn();
             Utilities.ShowBox = (msg, caption, buttons, icon, button) => { boxes.Add(msg); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            // As in the import tests: keep Mono's WCF client off a synchronization context nothing pumps.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-                SynchronizationContext.SetSynchronizationContext(null);
+            BackEndHost.LeaveSynchronizationContext();
         }
 
         public void Dispose()
@@ -51,27 +47,6 @@ namespace DorvaVan.Tests.Export
             Utilities.ShowBox = showBox;
             host.Dispose();
             File.Delete(company);
-        }
-
-        static void SignIn()
-        {
-            var client = new QBAuthenticationServiceClient();
-            Tokens.AccessToken = client.GetToken(new TokenRequest { ClientTag = "tests", Context = new RequestContext { RepositoryName = "demo", RemoteHostAddress = "127.0.0.1" } }).AccessToken;
-            client.Close();
-            client = new QBAuthenticationServiceClient();
-            client.Login(new LoginRequest { AccessToken = Tokens.AccessToken, UserName = "admin@sample.test", Password = "Admin#2024", AgencyId = "demo" });
-            client.Close();
-        }
-
-        /// <summary>Changes the agency's data: the stand-in reads its file at start.</summary>
-        void EditData(Action<XElement> edit)
-        {
-            host.Stop();
-            var doc = XDocument.Load(host.DataFile);
-            edit(doc.Root);
-            doc.Save(host.DataFile);
-            host.Start();
-            SignIn();
         }
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
@@ -214,7 +189,7 @@ namespace DorvaVan.Tests.Export
         [Fact]
         public void UpdatePushesTheChangedClientAddressToItsLinkedCustomer()
         {
-            EditData(root => root.Element("Clients").Elements().Single(c => (string)c.Attribute("ClientID") == "1").SetAttributeValue("Address1", "99 Lake Shore Drive"));
+            host.EditData(root => root.Element("Clients").Elements().Single(c => (string)c.Attribute("ClientID") == "1").SetAttributeValue("Address1", "99 Lake Shore Drive"));
             Select(Pick("Clients"), 1, "Olsen, Margaret");
             Click(form, "btnExport");
 
@@ -226,7 +201,7 @@ namespace DorvaVan.Tests.Export
         [Fact]
         public void AClientPayorIsAddedAsAJobUnderItsPayorCustomerWithoutAskingOnceSkipped()
         {
-            EditData(root => root.Element("ClientPayors").Add(new XElement("ClientPayor", new XAttribute("ClientID", 1), new XAttribute("PayorID", 1))));
+            host.EditData(root => root.Element("ClientPayors").Add(new XElement("ClientPayor", new XAttribute("ClientID", 1), new XAttribute("PayorID", 1))));
             QuickBooksBase.chkAddPayorConfirm = true;
             var dialog = Dialog("clientpayor", "1", "Olsen Margaret:County Aging Services", "1");
             Select(Field<UltraGrid>(dialog, "uGQBList"), 1, "County Aging Services");

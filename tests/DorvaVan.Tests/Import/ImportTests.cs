@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using DorvaVan.Biz.QBAuthenticationService;
 using DorvaVan.Common;
 using DorvaVan.Tests.BackEnd;
 using DorvaVan.UI.Views;
@@ -32,18 +31,9 @@ namespace DorvaVan.Tests.Import
         public ImportTests()
         {
             File.Copy(Path.Combine(Dir, "SampleCompany.xml"), company, true);
-            var client = new QBAuthenticationServiceClient();
-            Tokens.AccessToken = client.GetToken(new TokenRequest { ClientTag = "tests", Context = new RequestContext { RepositoryName = "demo", RemoteHostAddress = "127.0.0.1" } }).AccessToken;
-            client.Close();
-            client = new QBAuthenticationServiceClient();
-            client.Login(new LoginRequest { AccessToken = Tokens.AccessToken, UserName = "admin@sample.test", Password = "Admin#2024", AgencyId = "demo" });
-            client.Close();
+            BackEndHost.SignIn();
             Utilities.ShowBox = (msg, caption, buttons, icon, button) => { boxes.Add(msg); return DialogResult.OK; };
-            // Mono's WCF client completes a call through the thread's synchronization context, which a
-            // form would otherwise install here, where nothing pumps it while the call waits.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-                SynchronizationContext.SetSynchronizationContext(null);
+            BackEndHost.LeaveSynchronizationContext();
         }
 
         public void Dispose()

@@ -9,7 +9,6 @@ using System.ServiceModel.Configuration;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using DorvaVan.Biz.QBAuthenticationService;
 using DorvaVan.Biz.QBInvoiceService;
 using DorvaVan.Common;
 using DorvaVan.Tests.BackEnd;
@@ -53,20 +52,13 @@ namespace DorvaVan.Tests.Invoices
         public InvoiceTransferTests()
         {
             File.Copy(Path.Combine(Dir, "SampleCompany.xml"), company, true);
-            var client = new QBAuthenticationServiceClient();
-            Tokens.AccessToken = client.GetToken(new TokenRequest { ClientTag = "tests", Context = new RequestContext { RepositoryName = "demo", RemoteHostAddress = "127.0.0.1" } }).AccessToken;
-            client.Close();
-            client = new QBAuthenticationServiceClient();
-            client.Login(new LoginRequest { AccessToken = Tokens.AccessToken, UserName = "admin@sample.test", Password = "Admin#2024", AgencyId = "demo" });
-            client.Close();
+            BackEndHost.SignIn();
             Tokens.AgencyDateFormat = "MM/dd/yyyy";
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Utilities.ShowBox = (msg, caption, buttons, icon, button) => { boxes.Add(msg); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
             // The transfer first checks that the service address answers: here, the stand-in's.
             SetConnectionUrl(((ClientSection)ConfigurationManager.GetSection("system.serviceModel/client")).Endpoints[0].Address.ToString());
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-                SynchronizationContext.SetSynchronizationContext(null);
+            BackEndHost.LeaveSynchronizationContext();
         }
 
         public void Dispose()

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DorvaVan.Biz.Mangers;
-using DorvaVan.Biz.QBAuthenticationService;
 using DorvaVan.Biz.QBTimeSheetService;
 using DorvaVan.Common;
 using DorvaVan.Tests.BackEnd;
@@ -44,25 +43,13 @@ namespace DorvaVan.Tests.TimeSheets
         public TimeSheetTests()
         {
             File.Copy(Path.Combine(Dir, "SampleCompany.xml"), company, true);
-            SignIn();
+            BackEndHost.SignIn();
             Tokens.AgencyDateFormat = "MM/dd/yyyy";
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Utilities.ShowBox = (msg, caption, buttons, icon, button) => { boxes.Add(msg); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-                SynchronizationContext.SetSynchronizationContext(null);
+            BackEndHost.LeaveSynchronizationContext();
             answer.Tick += (s, e) => Answer();
             answer.Start();
-        }
-
-        static void SignIn()
-        {
-            var client = new QBAuthenticationServiceClient();
-            Tokens.AccessToken = client.GetToken(new TokenRequest { ClientTag = "tests", Context = new RequestContext { RepositoryName = "demo", RemoteHostAddress = "127.0.0.1" } }).AccessToken;
-            client.Close();
-            client = new QBAuthenticationServiceClient();
-            client.Login(new LoginRequest { AccessToken = Tokens.AccessToken, UserName = "admin@sample.test", Password = "Admin#2024", AgencyId = "demo" });
-            client.Close();
         }
 
         public void Dispose()
@@ -99,17 +86,6 @@ namespace DorvaVan.Tests.TimeSheets
 
         object Call(string name, params object[] args) => typeof(frmQBTsheetXfer).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
 
-        /// <summary>Changes the agency's data while the stand-in is stopped; its sign-ins end with it.</summary>
-        void Data(Action<XElement> change)
-        {
-            host.Stop();
-            var doc = XDocument.Load(host.DataFile);
-            change(doc.Root);
-            doc.Save(host.DataFile);
-            host.Start();
-            SignIn();
-        }
-
         static XElement Row(XElement data, string table, string key, string id) => data.Element(table).Elements().Single(r => (string)r.Attribute(key) == id);
 
         XElement Saved => XDocument.Load(host.DataFile).Root;
@@ -134,7 +110,7 @@ namespace DorvaVan.Tests.TimeSheets
         [Fact]
         public void EmployeesGoToTimeTrackingWithHolidayAndOvertimeEntriesAfterTheRateAuditAndArePaid()
         {
-            Data(d =>
+            host.EditData(d =>
             {
                 Row(d, "Timesheets", "TimesheetID", "5").SetAttributeValue("Reg", "1.5");
                 Row(d, "Timesheets", "TimesheetID", "5").SetAttributeValue("OT", "0.5");
@@ -159,7 +135,7 @@ namespace DorvaVan.Tests.TimeSheets
         [Fact]
         public void VendorsGetOneBillEachWithHolidayAndExpenseLinesAndArePaid()
         {
-            Data(d =>
+            host.EditData(d =>
             {
                 d.Element("AdminOptions").SetAttributeValue("CreateBills", "true");
                 Row(d, "Employees", "SocialSecurityNum", "900-10-0002").SetAttributeValue("IndependentContractor", "true");
