@@ -412,6 +412,10 @@ namespace DorvaVan.Biz.Data {
             {
                 if ((this._ClassificationID != value))
                 {
+                    if (this._classification.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
                     this.SendPropertyChanging();
                     this._ClassificationID = value;
                     this.SendPropertyChanged("ClassificationID");
@@ -1005,8 +1009,8 @@ namespace DorvaVan.Biz.Data {
         }
         
         /// <summary>
-        /// ClassificationID can also be set directly, but that writes only the key. The loaded
-        /// classification entity is left as it was until the next load.
+        /// ClassificationID can be set directly only while this reference has not been loaded or
+        /// assigned. After that, the key changes only through this property.
         /// </summary>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="classification_employee", Storage="_classification", ThisKey="ClassificationID", OtherKey="ClassificationID", IsForeignKey=true)]
         public Classification classification
