@@ -121,8 +121,10 @@ namespace DorvaVan.Biz.ServiceHandlers
         /// <param name="ex"></param>
         void HandleServiceInitalizeException(Exception ex)
         {
-            // Uses the same steps as HandleOperationException but is reached only from Initialize.
-            configurationServiceClient.Abort();
+            // Uses the same steps as HandleOperationException, skipping Abort when no client was
+            // created, and is reached only from Initialize.
+            if (configurationServiceClient != null)
+                configurationServiceClient.Abort();
             Utilities.writeLog(Utilities.CustomErrorMessage(ex));
             Utilities.writeException(ex, "", "");
             this.ServiceException = ex;
