@@ -65,7 +65,8 @@ namespace DorvaVan.Biz.ServiceHandlers
         {
             // Serves both Initialize and the service calls, so the recorded state looks the same
             // for either kind of failure.
-            qbInvoiceServiceClient.Abort();
+            if (qbInvoiceServiceClient != null)
+                qbInvoiceServiceClient.Abort();
             Utilities.writeLog(Utilities.CustomErrorMessage(ex));
             Utilities.writeException(ex, "", "");
             this.ServiceException = ex;
