@@ -126,7 +126,8 @@ namespace DorvaVan.Biz.ServiceHandlers
         void HandleServiceInitalizeException(Exception ex)
         {
             // Reached only from Initialize, and keeps the same state as an operation failure.
-            qbTSServiceClient.Abort();
+            if (qbTSServiceClient != null)
+                qbTSServiceClient.Abort();
             Utilities.writeLog(Utilities.CustomErrorMessage(ex));
             Utilities.writeException(ex, "", "");
             this.ServiceException = ex;
