@@ -132,7 +132,8 @@ namespace DorvaVan.Biz.ServiceHandlers
         {
             // Reached only from Initialize, and follows the same steps as
             // HandleOperationException.
-            qbExportServiceClient.Abort();
+            if (qbExportServiceClient != null)
+                qbExportServiceClient.Abort();
             Utilities.writeLog(Utilities.CustomErrorMessage(ex));
             Utilities.writeException(ex, "", "");
             this.ServiceException = ex;
