@@ -129,7 +129,8 @@ namespace DorvaVan.Biz.ServiceHandlers
         void HandleServiceInitalizeException(Exception ex)
         {
             // Used only when creating the client throws.
-            qbImportServiceClient.Abort();
+            if (qbImportServiceClient != null)
+                qbImportServiceClient.Abort();
             Utilities.writeLog(Utilities.CustomErrorMessage(ex));
             Utilities.writeException(ex, "", "");
             this.ServiceException = ex;
