@@ -16,6 +16,7 @@ using DorvaVan.Common.Configurations;
 using DorvaVan.Biz.Mangers;
 using DorvaVan.Biz.DataTransferObjects;
 using System.Text;
+using System.Globalization;
 using Interop.QBFC13;
 using System.IO;
 using System.Linq;
@@ -727,7 +728,7 @@ namespace DorvaVan
             requestMessageSet.AppendPreferencesQueryRq();
             IResponse Response = sessionManager.DoRequests(requestMessageSet).ResponseList.GetAt(0);
             // Status 1 means no records were found and is not shown as an error. The preferences
-            // cast below still runs for every status code.
+            // cast below runs only when a detail was returned.
             if (Response.StatusCode != 0 && Response.StatusCode != 1)
             {
                 StringBuilder sbMessage = new StringBuilder();
@@ -735,6 +736,10 @@ namespace DorvaVan
                 sbMessage.AppendLine("Severity = " + Response.StatusSeverity);
                 sbMessage.AppendLine("Status: Code = " + Response.StatusCode);
                 Utilities.ShowInfo(sbMessage.ToString(), "QuickBooks Message");
+            }
+            if (Response.Detail == null)
+            {
+                return false;
             }
             return ((IPreferencesRet)Response.Detail).AccountingPreferences.IsUsingClassTracking.GetValue();
         }
@@ -1980,7 +1985,7 @@ namespace DorvaVan
             
             if (QBsql.GetLocalization() == QBsql.Localizations.CANADA)
             {
-                if (EmployeeRet.EmployeePayrollInfo.OREarnings.EarningsList != null)
+                if (EmployeeRet.EmployeePayrollInfo.OREarnings != null && EmployeeRet.EmployeePayrollInfo.OREarnings.EarningsList != null)
                 {
                     // Every existing earning is copied into the modify request, with its wage item
                     // and its rate. Without this the existing pay items would be lost when the
@@ -2547,9 +2552,9 @@ namespace DorvaVan
                 responsebase = responseList.GetAt(int.Parse(qbi.ToString()));
                 if (responsebase.StatusCode != 0)
                 {
-                    // A message is added only when the collected text sorts after it. The dialog
-                    // check runs inside the loop, so it can appear once for each response.
-                    if (String.Compare(strError, responsebase.StatusMessage) > 0)
+                    // A message is added only when the collected text does not already contain it.
+                    // The dialog check runs inside the loop, so it can appear once for each response.
+                    if (strError.IndexOf(responsebase.StatusMessage) < 0)
                     {
                         strError = strError + responsebase.StatusMessage + Environment.NewLine;
                         lngError += 1;
@@ -2653,8 +2658,8 @@ namespace DorvaVan
             for (int i = 0; i < supportedQBXML.Count; i++)
             {
                 string temp = supportedQBXML.GetAt(i);
-                if (Double.Parse(temp) > dblHighVersion)
-                    dblHighVersion = Double.Parse(temp);
+                if (Double.Parse(temp, CultureInfo.InvariantCulture) > dblHighVersion)
+                    dblHighVersion = Double.Parse(temp, CultureInfo.InvariantCulture);
             }
 
             // Caps the version at 13.0, the highest this QBFC13 interop is built for. If
@@ -3403,8 +3408,11 @@ namespace DorvaVan
             {
                 requestMessageSet.AppendSalesTaxCodeQueryRq();
             }
-            // If GetRequestMessageSet returned null, DoRequests is still called with that null
-            // request set.
+            else
+            {
+                return bReturn;
+            }
+            // If GetRequestMessageSet returned null, the method has already returned false.
             responseList = sessionMgr.DoRequests(requestMessageSet).ResponseList;
 
             response = null;
