@@ -160,10 +160,12 @@ namespace DorvaVan.Tests.Export
             Assert.Equal("Decatur", david.Element("EmployeePayrollInfo").Element("ClassRef").Element("FullName").Value);
             Assert.Equal(david.Element("ListID").Value, (string)Row("Employees", "SocialSecurityNum", "900-10-0002").Attribute("QuickBooksID"));
 
-            // A second customer of the same name is refused by QuickBooks and nothing is linked.
+            // A second customer of the same name is refused by QuickBooks, its error is shown,
+            // and nothing is linked.
             boxes.Clear();
             Click(Dialog("Clients", "1", "Olsen, Margaret"), "btnNewItem");
-            Assert.Equal("The client cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", boxes.Single());
+            Assert.StartsWith("1 errors occured.", boxes.First());
+            Assert.Equal("The client cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", boxes.Last());
             Assert.Equal("80000017-1700000000", (string)Row("Clients", "ClientID", "1").Attribute("QuickBooksID"));
         }
 

@@ -35,10 +35,9 @@ namespace DorvaVan.UI
                         StatusMsg = response.StatusMessage.ToString(),
                         StatusSeverity = response.StatusSeverity.ToString()                    
                     });
-                    // Only a message that sorts before the text gathered so far is appended and
-                    // counted. The first error always counts, because any non-empty message sorts
-                    // after the empty start value.
-                    if (string.Compare(strErrStatusMsg, response.StatusMessage) > 0)
+                    // Only a message that the text gathered so far does not already hold is
+                    // appended and counted, so the first error always counts.
+                    if (strErrStatusMsg.IndexOf(response.StatusMessage) < 0)
                     {
                         strErrStatusMsg = strErrStatusMsg + response.StatusMessage + Environment.NewLine;
                         ErrorCount = ErrorCount + 1;
