@@ -133,7 +133,6 @@ namespace DorvaVan.UI.Views
                     else
                     {
                         isQBTypeChanged = true;
-                        isQBTypeChanged = false;
                     }
                 }
             }
@@ -253,6 +252,18 @@ namespace DorvaVan.UI.Views
                             }
 
                             CloseOpenForms();
+                            if (isQBTypeChanged)
+                            {
+                                // The user kept the open forms, so the previous choice is restored
+                                // and nothing is saved.
+                                isQBTypeChanged = false;
+                                IsFormLoaded = true;
+                                if (rdobtn == rdoQBOnline)
+                                    rdoQBDeskTop.Checked = true;
+                                else
+                                    rdoQBOnline.Checked = true;
+                                return;
+                            }
                             UpdateConfig();
                             ((CompanySettingsController)Controller).SaveConfigurations();
                         }
@@ -262,7 +273,11 @@ namespace DorvaVan.UI.Views
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                Utilities.writeLog("Company Settings QuickBooks type change " + ex.ToString());
+                ShowMessage("The QuickBooks setting could not be saved. Please try again.");
+            }
 
         }
 
@@ -465,6 +480,8 @@ namespace DorvaVan.UI.Views
         private void UpdateConfig()
         {
             AdminOptionsDto configObj = new AdminOptionsDto();
+            if (configurations != null)
+                configObj.Localization = configurations.Localization;
 
             configObj.CreateBills = rdoCreateBills.Checked;
 
