@@ -316,9 +316,10 @@ namespace DorvaVan.UI.Views
         {
             if (uchkEstimate.Checked == true)
             {
-                // An estimate always uses the first payor row and locks the payor choice. This
-                // assumes the payor combo has at least one row.
-                ucboPayor.Rows[0].Selected = true;
+                // An estimate always uses the first payor row, if there is one, and locks the payor
+                // choice.
+                if (ucboPayor.Rows.Count > 0)
+                    ucboPayor.Rows[0].Selected = true;
                 ucboPayor.Enabled = false;
             }
             else
@@ -692,7 +693,8 @@ namespace DorvaVan.UI.Views
 
                 // Clearing select-all leaves only the active row selected. ActiveRow may be null
                 // here.
-                ugClients.ActiveRow.Selected = true;
+                if (ugClients.ActiveRow != null)
+                    ugClients.ActiveRow.Selected = true;
             }
 
             System.Windows.Forms.Cursor.Current = Cursors.Default;
