@@ -59,9 +59,10 @@ namespace DorvaVan.UI.Views
             }
             catch (Exception ex)
             {
-                // On a failed request the method returns before EndQBSession, so the session is
-                // left open.
+                // On a failed request the session is ended before the method returns.
                 Utilities.ShowInfo(ex.Message, "Generations Homecare System");
+
+                QuickBooksBase.EndQBSession(sessionManager);
 
                 return;
             }
