@@ -249,6 +249,7 @@ namespace DorvaVan.UI.Views
                         if (oCompanyRet.Email == null || oCompanyRet.Email.GetValue().ToString() == "")
                         {
                             Utilities.ShowInfo("To Be Emailed option requires your email address to be setup in QuickBooks preferences. Please setup your email in QuickBooks before using To Be Emailed.", "Generatons");
+                            QuickBooksBase.EndQBSession(sessionManager);
                             return;
                         }
                     }
@@ -719,9 +720,8 @@ namespace DorvaVan.UI.Views
                     {
                         try
                         {
-                            // If building the report fails, the error is only logged.
-                            // auditReportSource then stays null, and the else branch offers the
-                            // transfer even though errors were found.
+                            // If building the report fails, the error is logged and shown, and
+                            // the run stops without offering the transfer.
                             auditReportSource = QBInvoiceManager.GetAuditReports( Tokens.AccessToken,
                                                                                   auditSummaryClasses,
                                                                                   auditSummaryStaff,
@@ -739,6 +739,10 @@ namespace DorvaVan.UI.Views
                         {
                             Utilities.writeLog(ex.ToString());
                             Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
+                            objFrmProgress.Hide();
+                            Utilities.ShowInfo(ex.Message);
+                            QuickBooksBase.EndQBSession(sessionManager);
+                            return;
                         }
 
                     }
@@ -801,6 +805,7 @@ namespace DorvaVan.UI.Views
                                         Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
                                     }
                                 }
+                                QuickBooksBase.EndQBSession(sessionManager);
                                 return;
                             }
                         }
