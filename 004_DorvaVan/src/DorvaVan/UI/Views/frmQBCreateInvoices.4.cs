@@ -124,8 +124,8 @@ namespace DorvaVan.UI.Views
                 }
             }
 
-            // A failure while reading shifts is logged and the method carries on; the out lists
-            // keep whatever value they hold at that point.
+            // A failure while reading shifts is logged and reported to the user, and the method
+            // stops there.
             try
             {
                 QBInvoiceManager.GetInvoicesToXfer(Tokens.AccessToken, chkQBUnBilled.Checked, uchkRecd.Checked,
@@ -137,6 +137,9 @@ namespace DorvaVan.UI.Views
                 Utilities.writeLog("Error while Getting Timesheets from Generations");
                 Utilities.writeLog(ex.ToString());
                 Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
+                objFrmProgress.Hide();
+                Utilities.ShowError(ex.Message);
+                return;
             }
 
             // With the summaryWithoutNames option the records come from the flat-rate list. Every
