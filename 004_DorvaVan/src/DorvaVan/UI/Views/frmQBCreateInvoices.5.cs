@@ -66,6 +66,7 @@ namespace DorvaVan.UI.Views
                         requestMessageSet.AppendCompanyQueryRq();
                         requestMessageSet.Attributes.OnError = ENRqOnError.roeContinue;
                         list = sessionManager.DoRequests(requestMessageSet).ResponseList;
+                        requestMessageSet.ClearRequests();
                         // Only one request is appended, so the company response is at index 0. A
                         // company with no email, or an empty one, cannot send invoices by email.
                         ICompanyRet companyRet = (ICompanyRet)list.GetAt(0).Detail;
@@ -89,9 +90,9 @@ namespace DorvaVan.UI.Views
                 int k = 0;
                 objFrmProgress.Text = "Transferring Invoices for " + currInvoice.payorName;
                 // The request set is shared across invoices; each pass appends one InvoiceAdd and
-                // sends it, then the set is cleared after a send. A skipped invoice is not cleared
-                // here, so its pending InvoiceAdd stays in the set and goes out with the next
-                // send.
+                // sends it, then the set is cleared after a send. A skipped invoice's pending
+                // InvoiceAdd is cleared in the unlinked branch below, so it is never sent with the
+                // next one.
                 invoiceAdd = ((IInvoiceAdd)(requestMessageSet.AppendInvoiceAddRq()));
                 if (currInvoice.timesheets != null && currInvoice.timesheets.Count != 0)
                 {
@@ -331,10 +332,14 @@ namespace DorvaVan.UI.Views
                         Utilities.ShowInfo(ex.Message);
                         Utilities.writeLog(ex.ToString());
                         Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
+                        requestMessageSet.ClearRequests();
+                        requestMessageSet.Attributes.OnError = ENRqOnError.roeContinue;
                     }
                 }
                 else
                 {
+                    requestMessageSet.ClearRequests();
+                    requestMessageSet.Attributes.OnError = ENRqOnError.roeContinue;
                     if (currInvoice.timesheets != null && currInvoice.timesheets.Count != 0 && Conflicts != null)
                     {
                         // Each unlinked client is recorded once, however many invoices it has.
