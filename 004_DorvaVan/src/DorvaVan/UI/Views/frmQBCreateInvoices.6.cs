@@ -90,10 +90,10 @@ namespace DorvaVan.UI.Views
                                             {
                                                 // Unlike the else branch, the final product here is
                                                 // not rounded again.
-                                                lineItem.amount = Math.Round((double)job.Cost.Value * (double)job.Modifier.Value, 2, MidpointRounding.AwayFromZero) * Math.Round((double)job.sumTotalHours.Value, 2, MidpointRounding.AwayFromZero);
+                                                lineItem.amount = Math.Round((double)(job.Cost ?? 0) * (double)job.Modifier.Value, 2, MidpointRounding.AwayFromZero) * Math.Round((double)(job.sumTotalHours ?? 0), 2, MidpointRounding.AwayFromZero);
                                             }
                                             else
-                                                lineItem.amount = Math.Round(Math.Round((double)job.Cost.Value, 2, MidpointRounding.AwayFromZero) * Math.Round((double)job.sumTotalHours.Value, 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero);
+                                                lineItem.amount = Math.Round(Math.Round((double)(job.Cost ?? 0), 2, MidpointRounding.AwayFromZero) * Math.Round((double)(job.sumTotalHours ?? 0), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero);
                                         }
                                     }
                                 }
@@ -200,7 +200,7 @@ namespace DorvaVan.UI.Views
                             }
                             else
                             {
-                                lineItem.LineDescription = job.Client.Replace(",", " ") + "  " + lineItem.LineDescription;
+                                lineItem.LineDescription = (job.Client ?? string.Empty).Replace(",", " ") + "  " + lineItem.LineDescription;
                                 if (bIncludeNotes && !string.IsNullOrEmpty(job.Notes))
                                     lineItem.LineDescription = lineItem.LineDescription + "  " + string.Format("[{0}]", job.Notes);
                             }
@@ -249,8 +249,11 @@ namespace DorvaVan.UI.Views
                         descriptions = iLines.Select(a => a.LineDescription).Distinct().ToList();
                         foreach (string item in descriptions)
                         {
-                            InvoiceLineItem result = GroupLinesWithSameDescription(iLines, item);
-                            invLineLst.Add(result);
+                            foreach (var key in iLines.Where(a => a.LineDescription == item).Select(a => new { a.rate, a.invoiceDate }).Distinct().ToList())
+                            {
+                                InvoiceLineItem result = GroupLinesWithSameDescription(iLines.Where(a => a.rate == key.rate && a.invoiceDate == key.invoiceDate).ToList(), item);
+                                invLineLst.Add(result);
+                            }
                         }
 
                         inv.InvoiceLineItem = invLineLst;
