@@ -146,7 +146,7 @@ namespace DorvaVan.UI.Views
                         // With roll-up on, the client name leads each line, with commas turned
                         // into spaces, so lines for several clients stay apart on one invoice.
                         if (uchkRollUp.Checked == true)
-                            item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                            item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
                         invoiceLine.Add(item);
 
@@ -219,6 +219,12 @@ namespace DorvaVan.UI.Views
 
                         item.serviceName = ts.Description;
 
+                        item.qty = ts.sumTotalHours.HasValue ? (double)ts.sumTotalHours.Value : 0.0;
+                        if (ts.Type.Equals("service", StringComparison.OrdinalIgnoreCase))
+                            item.rate = ts.PriceRate == null ? 0 : (double)ts.PriceRate;
+                        else
+                            item.rate = ts.Cost == null ? 0 : (double)ts.Cost;
+
                         item.amount = dblAmt;
                         item.location = strLocation;
                         item.className = strClass;
@@ -250,7 +256,7 @@ namespace DorvaVan.UI.Views
                         }
 
                         if (uchkRollUp.Checked == true)
-                            item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                            item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
 
                         item.flatrate = ts.FlatRate == null ? false : ts.FlatRate.Value;
@@ -364,7 +370,7 @@ namespace DorvaVan.UI.Views
                             item.flatrate = ts.FlatRate == null ? false : ts.FlatRate.Value;
 
                             if (uchkRollUp.Checked == true)
-                                item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                                item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
                             invoiceLine.Add(item);
 
@@ -470,7 +476,7 @@ namespace DorvaVan.UI.Views
                         item.flatrate = ts.FlatRate == null ? false : ts.FlatRate.Value;
 
                         if (uchkRollUp.Checked == true)
-                            item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                            item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
                         invoiceLine.Add(item);
 
@@ -585,7 +591,7 @@ namespace DorvaVan.UI.Views
                             item.flatrate = ts.FlatRate == null ? false : ts.FlatRate.Value;
 
                             if (uchkRollUp.Checked == true)
-                                item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                                item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
                             invoiceLine.Add(item);
                         }
@@ -697,7 +703,7 @@ namespace DorvaVan.UI.Views
                         item.flatrate = ts.FlatRate == null ? false : ts.FlatRate.Value;
 
                         if (uchkRollUp.Checked == true)
-                            item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                            item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
                         invoiceLine.Add(item);
 
@@ -817,7 +823,7 @@ namespace DorvaVan.UI.Views
                         item.flatrate = ts.FlatRate == null ? false : ts.FlatRate.Value;
 
                         if (uchkRollUp.Checked == true)
-                            item.LineDescription = ts.Client.Replace(",", " ") + "  " + item.LineDescription;
+                            item.LineDescription = (ts.Client ?? string.Empty).Replace(",", " ") + "  " + item.LineDescription;
 
                         invoiceLine.Add(item);
 
@@ -839,8 +845,11 @@ namespace DorvaVan.UI.Views
 
                         foreach (string description in groupedDescriptions)
                         {
-                            InvoiceLineItem newGroupedLines = GroupLinesWithSameDescription(invoiceLine, description);
-                            finalLinesFordescription.Add(newGroupedLines);
+                            foreach (var key in invoiceLine.Where(a => a.LineDescription == description).Select(a => new { a.rate, a.invoiceDate }).Distinct().ToList())
+                            {
+                                InvoiceLineItem newGroupedLines = GroupLinesWithSameDescription(invoiceLine.Where(a => a.rate == key.rate && a.invoiceDate == key.invoiceDate).ToList(), description);
+                                finalLinesFordescription.Add(newGroupedLines);
+                            }
                         }
 
                         invoice.InvoiceLineItem = finalLinesFordescription;
@@ -976,7 +985,7 @@ namespace DorvaVan.UI.Views
                 item.flatrate = timesheets.FlatRate == null ? false : timesheets.FlatRate.Value;
 
                 if (uchkRollUp.Checked == true)
-                    item.LineDescription = timesheets.Client.Replace(",", "") + "  " + item.LineDescription;
+                    item.LineDescription = (timesheets.Client ?? string.Empty).Replace(",", "") + "  " + item.LineDescription;
 
             }
             catch (Exception exe)
