@@ -337,7 +337,8 @@ namespace DorvaVan.UI.Views
                 ucboPayor.DisplayLayout.Bands[0].Columns["EnableDMAS90"].Hidden = true;
                 ucboPayor.DisplayLayout.Bands[0].Columns["DefaultPayorID"].Hidden = true;
                 // The first payor row is pinned at the top of the dropdown.
-                ucboPayor.Rows[0].Fixed = true;
+                if (ucboPayor.Rows.Count > 0)
+                    ucboPayor.Rows[0].Fixed = true;
             }
 
             // A payor is preselected only when the list has at least one entry.
@@ -584,8 +585,8 @@ namespace DorvaVan.UI.Views
         }
 
         /// <summary>
-        /// Every row is deselected, then the active row is selected again, so one row always stays
-        /// selected.
+        /// Every row is deselected, then the active row, if there is one, is selected again, so
+        /// that row stays selected.
         /// </summary>
         private void ubtnClear_Click(object sender, EventArgs e)
         {
@@ -596,7 +597,8 @@ namespace DorvaVan.UI.Views
                 {
                     Row.Selected = false;
                 }
-                ugClients.ActiveRow.Selected = true;
+                if (ugClients.ActiveRow != null)
+                    ugClients.ActiveRow.Selected = true;
                 Cursor.Current = Cursors.Default;
             }
 
