@@ -73,11 +73,11 @@ namespace DorvaVan.UI.Views
                                         filteredQbVIWQbTsAuditDtobySocSecnEmployeeQuickbooksid = filteredQbVIWQbTsAuditDtobySocSec.Where(t => t.EmployeeQuickbooksid == empQBID).ToArray();
                                     }
                                 }
-                                foreach (QBTimeSheetService.QBVIWQbTsAuditDto tmppay in filteredQbVIWQbTsAuditDtobySocSecnEmployeeQuickbooksid)
+                                foreach (QBTimeSheetService.QBVIWQbTsAuditDto tmppay in filteredQbVIWQbTsAuditDtobySocSecnEmployeeQuickbooksid.Take(1))
                                 {
                                     // A value of 0 means the flag is not set to use time data, so
                                     // the user is asked.
-                                    if ((int)employeeRet.EmployeePayrollInfo.UseTimeDataToCreatePaychecks.GetValue() == 0)
+                                    if (employeeRet.EmployeePayrollInfo != null && (int)employeeRet.EmployeePayrollInfo.UseTimeDataToCreatePaychecks.GetValue() == 0)
                                     {
                                         // The set still holds the employee query. Clearing it
                                         // means DoRequests sends only this modify request.
@@ -240,13 +240,13 @@ namespace DorvaVan.UI.Views
                                 // When overtime is paid as its own item, only regular hours count
                                 // toward the base item. Otherwise overtime hours are added in, for
                                 // example Reg 30 and OT 5 give 35.
+                                num = 0.0;
                                 if (QuickBooksBase.PayOverTime(CompanyConfig))
                                 {
                                     if (tmpPayCode.Reg != null)
                                     {
-                                        // num is declared outside the loop and is never reset.
-                                        // When Reg is null, it keeps the value from the previous
-                                        // pay code.
+                                        // num is reset to zero for each pay code, so when Reg
+                                        // is null it stays zero.
                                         num = (double)(tmpPayCode.Reg ?? 0m);
                                     }
                                 }
