@@ -240,7 +240,7 @@ namespace DorvaVan.UI.Views
 					{
 						if (isCanada)
 						{
-							if (EeRet.EmployeePayrollInfo.OREarnings != null && EeRet.EmployeePayrollInfo.OREarnings.EarningsList != null)
+							if (EeRet.EmployeePayrollInfo != null && EeRet.EmployeePayrollInfo.OREarnings != null && EeRet.EmployeePayrollInfo.OREarnings.EarningsList != null)
 							{
 								for (int k = 0; k <= EeRet.EmployeePayrollInfo.OREarnings.EarningsList.Count - 1; k++)
 								{
@@ -308,6 +308,11 @@ namespace DorvaVan.UI.Views
 														colfixed.Add(strSSN + strPayrollItem);
 														isRateOfPayCorrect = false;
 													}
+													else
+													{
+														isRateOfPayCorrect = true;
+														colfixed.Add(strSSN + strPayrollItem);
+													}
 
 												}
 												else
@@ -317,6 +322,10 @@ namespace DorvaVan.UI.Views
 													isRateOfPayCorrect = true;
 													colfixed.Add(strSSN + strPayrollItem);
 												}
+											}
+											else
+											{
+												isRateOfPayCorrect = true;
 											}
 										}
 										else
@@ -332,7 +341,7 @@ namespace DorvaVan.UI.Views
 						}
 						else
 						{
-							if (EeRet.EmployeePayrollInfo.OREarnings.EarningsList != null)
+							if (EeRet.EmployeePayrollInfo != null && EeRet.EmployeePayrollInfo.OREarnings != null && EeRet.EmployeePayrollInfo.OREarnings.EarningsList != null)
 							{
 								for (int k = 0; k <= EeRet.EmployeePayrollInfo.OREarnings.EarningsList.Count - 1; k++)
 								{
@@ -471,8 +480,12 @@ namespace DorvaVan.UI.Views
 
 												}
 											}
+											else
+											{
+												isRateOfPayCorrect = true;
+											}
 										}
-										else
+										else if (earn.ORRate != null)
 										{
 											isRateOfPayCorrect = false;
 										}
