@@ -44,6 +44,7 @@ namespace DorvaVan.UI.Views
             StringBuilder tsIDToBeMarkedAsLocked = new StringBuilder();
             StringBuilder tsIDToBeMarkedUnLocked = new StringBuilder();
             bool payAllTimesheets = false;
+            bool timesheetsMarked = false;
 
             try
             {
@@ -556,7 +557,7 @@ namespace DorvaVan.UI.Views
                                 int.TryParse(objQbCreateBillPocoItem.EmployeeQuickbooksid.ToString(), out jobNumberColIndex);
                                 if (IsHoliday(holidays, objQbCreateBillPocoItem.Date))
                                 {
-                                    if (double.Parse(objQbCreateBillPocoItem.Holi.ToString()) > 0)
+                                    if (objQbCreateBillPocoItem.Holi != null && objQbCreateBillPocoItem.Holi.GetValueOrDefault() > 0)
                                     {
                                         objExpenseLine = objBillAdd.ExpenseLineAddList.Append();
                                         objExpenseLine.AccountRef.FullName.SetValue(expenseAccount);
@@ -899,6 +900,8 @@ namespace DorvaVan.UI.Views
                                     }
                                     catch (Exception ex)
                                     {
+                                        qbTimeSheetIds = "";
+                                        qbIndependentContractorTimesheets = "";
                                         Common.Utilities.writeLog(ex.Message);
                                         Common.Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
                                     }
@@ -984,7 +987,7 @@ namespace DorvaVan.UI.Views
                                 bool holidayLineAdded = false;
                                 if (IsHoliday(holidays, objQbCreateBillPocoItem.Date))
                                 {
-                                    if (double.Parse(objQbCreateBillPocoItem.HolRate.ToString()) > 0)
+                                    if (objQbCreateBillPocoItem.Holi != null && objQbCreateBillPocoItem.Holi.GetValueOrDefault() > 0)
                                     {
                                         objExpenseLine = objBillAdd.ExpenseLineAddList.Append();
                                         objExpenseLine.AccountRef.FullName.SetValue(expenseAccount);
@@ -994,7 +997,7 @@ namespace DorvaVan.UI.Views
 
                                         objExpenseLine.Amount.SetValue(Math.Round(Math.Round(double.Parse(objQbCreateBillPocoItem.HolRate.ToString()), 2) * Math.Round(double.Parse(objQbCreateBillPocoItem.Totalhours.ToString()), 2), 2, MidpointRounding.AwayFromZero));
 
-                                        objExpenseLine.AccountRef.FullName.SetValue(vendorsOtherExpenseAcct);
+                                        objExpenseLine.AccountRef.FullName.SetValue(expenseAccount);
 
                                         DateTime dateTime = DateTime.Parse(objQbCreateBillPocoItem.Date.ToString());
                                         string strHrs = double.Parse(objQbCreateBillPocoItem.Totalhours.ToString()).ToString("0.00").ToString();
@@ -1416,9 +1419,10 @@ namespace DorvaVan.UI.Views
                             strTSToBeUnLocked = tsIDToBeMarkedUnLocked.ToString();
                         }
                         // The timesheets of all successful bills are marked in one call after
-                        // every bill has been sent, so a failure before this point marks none of
-                        // them.
+                        // every bill has been sent. If an error stops the run earlier, the catch
+                        // below marks those of the bills already sent.
                         DorvaVan.Biz.Mangers.QBTimeSheetManager.UpdateTimeSheetDetials(Tokens.AccessToken, strTSToBeLocked, strTSToBeUnLocked);
+                        timesheetsMarked = true;
                     }
                     Common.Utilities.writeLog("Exit frmQbBTsheetXfer.payVendors: Updating Timesheet. Line 4017");
 
@@ -1447,6 +1451,17 @@ namespace DorvaVan.UI.Views
             }
             catch (Exception ex)
             {
+                if (!timesheetsMarked && (tsIDToBeMarkedAsLocked.Length > 0 || tsIDToBeMarkedUnLocked.Length > 0))
+                {
+                    try
+                    {
+                        DorvaVan.Biz.Mangers.QBTimeSheetManager.UpdateTimeSheetDetials(Tokens.AccessToken, tsIDToBeMarkedAsLocked.ToString(), tsIDToBeMarkedUnLocked.ToString());
+                    }
+                    catch (Exception markEx)
+                    {
+                        Common.Utilities.writeException(markEx, Tokens.AgencyID, Tokens.UserName);
+                    }
+                }
                 // This message is rethrown, keeping only the message text, so the caller handles a
                 // missing database. Every other error is shown, logged and swallowed here.
                 if ("Database could not be located".ToLower() == ex.Message.ToLower())
