@@ -300,8 +300,8 @@ namespace DorvaVan.UI.Views
 
                 if (msgSetRs.ResponseList.Count > 0)
                 {
-                    // Only the first response in the set is read for matches.
-                    IResponse response = msgSetRs.ResponseList.GetAt(0);
+                    // Only the last response in the set is read for matches.
+                    IResponse response = msgSetRs.ResponseList.GetAt(msgSetRs.ResponseList.Count - 1);
                     string resultCode = response.StatusCode.ToString();
                     string resultSeverity = response.StatusSeverity;
                     string resultMessage = response.StatusMessage;
@@ -610,7 +610,7 @@ namespace DorvaVan.UI.Views
                         strToValue = "FZZZZZZ";
                         break;
                     case "G-H-I":
-                        strFromValue = "G-F";
+                        strFromValue = "G-I";
                         strToValue = "IZZZZZZ";
                         break;
                     case "J-K-L":
@@ -649,7 +649,7 @@ namespace DorvaVan.UI.Views
 
             // For "Un-Linked", only pairs whose QuickBooks id is null, empty or shorter than 8
             // characters are kept.
-            if (ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.Equals("Un-Linked", StringComparison.OrdinalIgnoreCase))
+            if (arrClient != null && ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.Equals("Un-Linked", StringComparison.OrdinalIgnoreCase))
             {
                 arrClient = arrClient.Where(payor => payor.QuickBookID == null || payor.QuickBookID.Equals(string.Empty) ||
                     payor.QuickBookID.Length < 8).ToArray();
