@@ -616,9 +616,11 @@ namespace DorvaVan.UI.Views
             if (uGridQB.DataSource != null && uGridQB.Rows.Count > 0)
             {
                 // When no row is active, the index remembered from an earlier refresh is used. It
-                // must still be below Rows.Count after the reload.
+                // is kept below Rows.Count after the reload.
                 if (uGridQB.DisplayLayout.ActiveRow != null)
                     activeIndex = uGridQB.DisplayLayout.ActiveRow.Index;
+                if (activeIndex >= uGridQB.Rows.Count)
+                    activeIndex = uGridQB.Rows.Count - 1;
 
                 // Clearing ActiveRow first makes the following assignment a real change, even when
                 // the same index is restored.
@@ -695,7 +697,7 @@ namespace DorvaVan.UI.Views
                     response = responseList.GetAt(0);
                     // The first returned class is read before the status check. That check decides
                     // whether the ListID is used.
-                    retClass = ((Interop.QBFC13.IClassRetList)response.Detail).GetAt(0);
+                    retClass = response.Detail != null ? ((Interop.QBFC13.IClassRetList)response.Detail).GetAt(0) : null;
                     if (response.StatusCode != 0)
                     {
                         Utilities.ShowError("Status: Code = " + response.StatusCode + ", Severity = " + response.StatusSeverity + ", Message = " + response.StatusMessage, "QuickBooks Import Error");
@@ -710,12 +712,12 @@ namespace DorvaVan.UI.Views
                             className = className.Substring((className.LastIndexOf(":") + 1));
 
                         // A non-empty Generations column means the class already exists. It is
-                        // saved with IsAddNew false, and the short name goes into both the id and
-                        // name fields.
+                        // saved with IsAddNew false, with the QuickBooks ListID as the id and the
+                        // short name as the name.
                         if (row.Cells[0].Value.ToString() != "")
                         {
                             classDto = new UserClassDto();
-                            classDto.classListId = className;
+                            classDto.classListId = classListId;
                             classDto.className = className;
                             classDto.IsAddNew = false;
 
