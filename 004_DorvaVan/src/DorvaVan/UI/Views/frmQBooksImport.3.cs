@@ -537,11 +537,10 @@ namespace DorvaVan.UI.Views
                     //modify any single quotes to prevent errors in UI
                     string tempService = r.Cells[2].Value.ToString().Replace("'", "''");
 
-                    // The limit is checked on the escaped text, so each apostrophe counts twice. A
-                    // 29-character name with two apostrophes becomes 31 and is rejected.
-                    if (tempService.Length > 30)
+                    // The limit is checked on the raw name, before apostrophes are doubled.
+                    if (r.Cells[2].Value.ToString().Length > 30)
                     {
-                        Common.Utilities.ShowError("The service '" + tempService + "' could not be imported because it exceeded Generations maximum length of 30 characters", "QuickBooks Import Validation");
+                        Common.Utilities.ShowError("The service '" + r.Cells[2].Value.ToString() + "' could not be imported because it exceeded Generations maximum length of 30 characters", "QuickBooks Import Validation");
                         continue;
                     }
 
@@ -551,7 +550,7 @@ namespace DorvaVan.UI.Views
 
                     IItemServiceQuery itemServiceQuery = objIMsgSetRequest.AppendItemServiceQueryRq();
 
-                    itemServiceQuery.ORListQueryWithOwnerIDAndClass.FullNameList.Add(tempService);
+                    itemServiceQuery.ORListQueryWithOwnerIDAndClass.FullNameList.Add(r.Cells[2].Value.ToString());
 
                     responseList = sessionMgr.DoRequests(objIMsgSetRequest).ResponseList;
 
@@ -574,7 +573,7 @@ namespace DorvaVan.UI.Views
                     IItemServiceRetList serviceRetList = (IItemServiceRetList)response.Detail;
                     itemServiceRet = serviceRetList.GetAt(0);
                     DorvaVan.Biz.QBImportService.ServicesDto serviceItem = null;
-                    // The lookup uses the escaped name, the same text that was sent to QuickBooks.
+                    // The lookup uses the escaped name. QuickBooks was sent the raw name.
                     serviceItem = QBImportManager.GetServiceByDescription(Tokens.AccessToken, tempService);
                     if (serviceItem == null)
                     {
