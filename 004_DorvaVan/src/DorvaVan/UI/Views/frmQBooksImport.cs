@@ -115,7 +115,7 @@ namespace DorvaVan.UI.Views
                 Cursor.Current = Cursors.WaitCursor;
                 // This index is taken before the import and reapplied to the reloaded grid below,
                 // so the row order after reloading decides which row ends up selected again.
-                activeIndex = uGridQB.DisplayLayout.ActiveRow.Index;
+                activeIndex = uGridQB.DisplayLayout.ActiveRow != null ? uGridQB.DisplayLayout.ActiveRow.Index : 0;
                 QBStatus status = QBStatus.SSNAllowed;
                 if (!isQBOE)
                 {
@@ -194,6 +194,8 @@ namespace DorvaVan.UI.Views
 
                 if (uGridQB.Rows.Count > 0)
                 {
+                    if (activeIndex >= uGridQB.Rows.Count)
+                        activeIndex = uGridQB.Rows.Count - 1;
                     uGridQB.ActiveRow = null;
                     uGridQB.Rows[activeIndex].Selected = true;
                     uGridQB.ActiveRow = uGridQB.Rows[activeIndex];
