@@ -297,8 +297,8 @@ namespace WelsaRoLib
                             response = responseList.GetAt(0);
 
                             // Status 3100 means the name is already used by another customer,
-                            // employee or vendor. In that case the method returns without calling
-                            // EndQBSession or closing the form.
+                            // employee or vendor. In that case the method ends the session and
+                            // returns without closing the form.
                             if (response.StatusCode != 0)
                             {
                                 Utilities.writeLog("(response.StatusCode != 0)");
@@ -307,6 +307,7 @@ namespace WelsaRoLib
                                     case 3100:
                                         Utilities.ShowStop("The caregiver cannot be modified because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
                                         Utilities.writeLog("The caregiver cannot be modified because a customer, employee, or vendor in QuickBooks already has that name.");
+                                        QuickBooksBase.EndQBSession(sessionMgr);
                                         return;
                                 }
                                 Utilities.writeLog("Calling method qbfc_error");
@@ -361,7 +362,7 @@ namespace WelsaRoLib
                     // The vendor path follows the same steps as the caregiver path: check for an
                     // existing link, query for the EditSequence, send the modify, then store the
                     // ListID from the response.
-                    strExistingUserName = QBExportManager.GetQuickBooksUserName(Tokens.AccessToken, strQbID, strItemId, "employee");
+                    strExistingUserName = QBExportManager.GetQuickBooksUserName(Tokens.AccessToken, strQbID, strItemId, "vendors");
                     if (strExistingUserName.Trim().Length == 0)
                     {
                         try
@@ -481,6 +482,7 @@ namespace WelsaRoLib
                                     case 3100:
                                         Utilities.ShowStop("The vendor cannot be modified because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
                                         Utilities.writeLog("The vendor cannot be modified because a customer, employee, or vendor in QuickBooks already has that name.");
+                                        QuickBooksBase.EndQBSession(sessionMgr);
                                         return;
                                 }
                                 Utilities.writeLog("Calling method qbfc_error");
