@@ -86,11 +86,11 @@ namespace WelsaRoLib
                 {
                     client.Addr1 = client.Addr1.Substring(0, 41);
                 }
-                if (client.Addr2.Length > 41)
+                if (!string.IsNullOrEmpty(client.Addr2) && client.Addr2.Length > 41)
                 {
                     client.Addr2 = client.Addr2.Substring(0, 41);
                 }
-                if (client.Addr3.Length > 41)
+                if (!string.IsNullOrEmpty(client.Addr3) && client.Addr3.Length > 41)
                 {
                     client.Addr3 = client.Addr3.Substring(0, 41);
                 }
@@ -113,7 +113,7 @@ namespace WelsaRoLib
                         var _postal = int.Parse(client.Postalcode);
                         // A nine-digit ZIP is shown in ZIP+4 form, so "123456789" is sent as
                         // "12345-6789". Any other value is sent as it is.
-                        add_customer.BillAddress.PostalCode.SetValue(string.Format("{0:#####-####}", _postal));
+                        add_customer.BillAddress.PostalCode.SetValue(string.Format("{0:00000-0000}", _postal));
                     }
                     else
                     {
@@ -144,7 +144,7 @@ namespace WelsaRoLib
                         var _postal = int.Parse(client.ShipZip);
                         // Same ZIP+4 formatting as the billing ZIP. For example, "987654321"
                         // becomes "98765-4321".
-                        add_customer.ShipAddress.PostalCode.SetValue(string.Format("{0:#####-####}", _postal));
+                        add_customer.ShipAddress.PostalCode.SetValue(string.Format("{0:00000-0000}", _postal));
                     }
                     else
                     {
@@ -195,6 +195,7 @@ namespace WelsaRoLib
                     if (add_customer_customerResponse.StatusCode == 3100) // duplicate name
                     {
                         Utilities.ShowInfo("The client cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", "Generations Interface for QuickBooks");
+                        DorvaVan.QuickBooksBase.EndQBSession(sessionMgr);
                         return;
                     }
                     else // notify of other errors
