@@ -724,7 +724,7 @@ namespace WelsaRoLib
                 QuickBooksBase.EndQBSession(sessionMgr);
                 // A name longer than 41 characters after trimming is reported as a length problem
                 // instead of the raw exception text.
-                if (strFullName.Trim().Length > 41)
+                if (strFullName != null && strFullName.Trim().Length > 41)
                 {
                    Utilities.ShowError("Total length of the client name  must not exceed 41 characters", "QuickBooks Export Validation");
                 }
