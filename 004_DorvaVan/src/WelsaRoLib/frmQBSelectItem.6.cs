@@ -155,7 +155,7 @@ namespace WelsaRoLib
 						// unchanged.
 						if (Regex.IsMatch(objCG.Postalcode, @"^\d{9}$")) {
 							int ZipCode = int.Parse(objCG.Postalcode.ToString());
-							empAdd.EmployeeAddress.PostalCode.SetValue(string.Format("{0:#####-####}", ZipCode));
+							empAdd.EmployeeAddress.PostalCode.SetValue(string.Format("{0:00000-0000}", ZipCode));
 						} else {
 							empAdd.EmployeeAddress.PostalCode.SetValue(objCG.Postalcode.ToString());
 						}
@@ -254,6 +254,7 @@ namespace WelsaRoLib
 							case 3100:
 								Utilities.ShowStop("The caregiver cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
 								Utilities.writeLog("The caregiver cannot be added because a customer, employee, or vendor in QuickBooks already has that name.");
+								QuickBooksBase.EndQBSession(sessionMgr);
 								return;
 							default:
 								Utilities.writeLog("Calling method qbfc_error");
@@ -438,11 +439,13 @@ namespace WelsaRoLib
 					vendorAdd.IsVendorEligibleFor1099.SetValue(true);
 					// Same nine-digit ZIP formatting as the employee export, e.g. "123456789"
 					// becomes "12345-6789".
-					if (Regex.IsMatch(objCG.Postalcode, @"^\d{9}$")) {
-						int ZipCode = int.Parse(objCG.Postalcode);
-						vendorAdd.VendorAddress.PostalCode.SetValue(string.Format("{0:#####-####}", ZipCode));
-					} else {
-						vendorAdd.VendorAddress.PostalCode.SetValue(objCG.Postalcode);
+					if (objCG.Postalcode != null) {
+						if (Regex.IsMatch(objCG.Postalcode, @"^\d{9}$")) {
+							int ZipCode = int.Parse(objCG.Postalcode);
+							vendorAdd.VendorAddress.PostalCode.SetValue(string.Format("{0:00000-0000}", ZipCode));
+						} else {
+							vendorAdd.VendorAddress.PostalCode.SetValue(objCG.Postalcode);
+						}
 					}
 
 					vendorAdd.Phone.SetValue(objCG.Phone);
@@ -462,6 +465,7 @@ namespace WelsaRoLib
 					switch (response.StatusCode) {
 						case 3100:
 							Utilities.ShowStop("The vendor cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
+							QuickBooksBase.EndQBSession(sessionMgr);
 							return;
 						default:
 							qbfc_error(responseList, "Add Vendors", "sfrmQbooksRelations.addVendorToQb", DateTime.Now);
