@@ -97,9 +97,9 @@ namespace WelsaRoLib
                 // block reports for client names.
                 if (objClient.Addr1.Length > 41)
                     objClient.Addr1 = objClient.Addr1.Substring(0, 41);
-                if (objClient.Addr2.Length > 41)
+                if (!string.IsNullOrEmpty(objClient.Addr2) && objClient.Addr2.Length > 41)
                     objClient.Addr2 = objClient.Addr2.Substring(0, 41);
-                if (objClient.Addr3.Length > 41)
+                if (!string.IsNullOrEmpty(objClient.Addr3) && objClient.Addr3.Length > 41)
                     objClient.Addr3 = objClient.Addr3.Substring(0, 41);
 
                 customerAdd.BillAddress.Addr1.SetValue(objClient.Addr1);
@@ -227,6 +227,7 @@ namespace WelsaRoLib
                         // returns here, so Close() is not reached and the dialog stays open.
                         case 3100:
                             DorvaVan.Common.Utilities.ShowStop("The client cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
+                            DorvaVan.QuickBooksBase.EndQBSession(sessionMgr);
                             return;
 
                         default:
@@ -424,6 +425,7 @@ namespace WelsaRoLib
                             {
                                 case 3100:
                                     DorvaVan.Common.Utilities.ShowStop("The client cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
+                                    DorvaVan.QuickBooksBase.EndQBSession(sessionMgr);
                                     return;
 
                                 default:
@@ -611,6 +613,7 @@ namespace WelsaRoLib
                             {
                                 case 3100:
                                     DorvaVan.Common.Utilities.ShowStop("The client cannot be added because a customer, employee, or vendor in QuickBooks already has that name.", "", "Generations Interface for QuickBooks");
+                                    DorvaVan.QuickBooksBase.EndQBSession(sessionMgr);
                                     return;
 
                                 default:
