@@ -64,7 +64,8 @@ namespace DorvaVan.ApplicationLogic.Controllers
             catch (Exception ex)
             {
 
-                qbAuthenticationService.Abort();
+                if (qbAuthenticationService != null)
+                    qbAuthenticationService.Abort();
                 exceptionMessage = ex.Message;
                 Utilities.writeLog("Error on calling ReConfigRepository() : " + ex.ToString());
                 Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
