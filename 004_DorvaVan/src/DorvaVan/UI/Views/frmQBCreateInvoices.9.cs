@@ -141,6 +141,7 @@ namespace DorvaVan.UI.Views
                         requestSet.AppendCompanyQueryRq();
                         requestSet.Attributes.OnError = ENRqOnError.roeContinue;
                         responseList = sessionManager.DoRequests(requestSet).ResponseList;
+                        requestSet.ClearRequests();
                         ICompanyRet companyRet = (ICompanyRet)responseList.GetAt(0).Detail;
                         // Preferred delivery marks an estimate to be emailed only when the company
                         // file itself has an email address.
