@@ -284,7 +284,18 @@ namespace DorvaVan.UI.Views
             customerMsgAddRq.IsActive.SetValue(true);
             customerMsgAddRq.Name.SetValue(ucboMessage.Text);
 
-            IResponseList responseList = sessionManager.DoRequests(requestMsgSet).ResponseList;
+            IResponseList responseList;
+            try
+            {
+                responseList = sessionManager.DoRequests(requestMsgSet).ResponseList;
+            }
+            catch (Exception ex)
+            {
+                // On a failed request the session is ended before the method returns.
+                Utilities.ShowInfo(ex.Message, "Generations Homecare System");
+                QuickBooksBase.EndQBSession(sessionManager);
+                return;
+            }
             // The response list is logged whether or not the add succeeded.
             QuickBooksBase.LoggingQBFCError(responseList, "QBFC_addMessage", "frmQBCreateInvoices.QBFC_AddMessage", DateTime.Now);
             IResponse response1 = responseList.GetAt(0);
