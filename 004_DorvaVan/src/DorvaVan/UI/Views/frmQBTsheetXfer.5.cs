@@ -129,6 +129,8 @@ namespace DorvaVan.UI.Views
 
             CreateQBErrorTable();
 
+            try
+            {
             foreach (VIWQBTsheetAuditDto dr in tsDetails)
             {
                 objFrmProgress.Text = "Transferring Timesheets data for " + dr.Eename.ToString();
@@ -270,6 +272,14 @@ namespace DorvaVan.UI.Views
                 reqSet.Attributes.OnError = ENRqOnError.roeContinue;
                 objFrmProgress.Show();
                 objFrmProgress.pgbStatus.PerformStep();
+            }
+            }
+            catch
+            {
+                // Entries QuickBooks already accepted are marked, so a rerun does not send them again.
+                if (AuditIdList.Count > 0)
+                    QBTimeSheetManager.UpdateTimeSheetDetialsAsPaid(Tokens.AccessToken, uchkIndividualTimesheets.Checked, bVendor, uchkUnpaidTS.Checked, PayPeriodId, SocialSecNum, vCid, AuditIdList, epayAll, uchkRecdTimeshhets.Checked);
+                throw;
             }
 
 
