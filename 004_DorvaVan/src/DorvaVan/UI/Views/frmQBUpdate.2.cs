@@ -338,11 +338,11 @@ namespace DorvaVan.UI.Views
                             {
                                 theClient.Addr1 = theClient.Addr1.Substring(0, 41);
                     }
-                            if (theClient.Addr2.Length > 41)
+                            if (!string.IsNullOrEmpty(theClient.Addr2) && theClient.Addr2.Length > 41)
                             {
                                 theClient.Addr2 = theClient.Addr2.Substring(0, 41);
                     }
-                            if (theClient.Addr3.Length > 41)
+                            if (!string.IsNullOrEmpty(theClient.Addr3) && theClient.Addr3.Length > 41)
                             {
                                 theClient.Addr3 = theClient.Addr3.Substring(0, 41);
                     }
@@ -382,11 +382,11 @@ namespace DorvaVan.UI.Views
                             {
                                 theClient.ShipAddr1 = theClient.ShipAddr1.Substring(0, 41);
                             }
-                            if (theClient.ShipAddr2.Length > 41)
+                            if (!string.IsNullOrEmpty(theClient.ShipAddr2) && theClient.ShipAddr2.Length > 41)
                             {
                                 theClient.ShipAddr2 = theClient.ShipAddr2.Substring(0, 41);
                             }
-                            if (theClient.ShipAddr3.Length > 41)
+                            if (!string.IsNullOrEmpty(theClient.ShipAddr3) && theClient.ShipAddr3.Length > 41)
                             {
                                 theClient.ShipAddr3 = theClient.ShipAddr3.Substring(0, 41);
                             }
@@ -518,9 +518,8 @@ namespace DorvaVan.UI.Views
                     return;
                 }
 
-                // The active row's index is saved before the loop. This assumes the grid has an
-                // active row whenever rows are selected.
-                activeIndex = uQBList.DisplayLayout.ActiveRow.Index;
+                // The active row's index, or 0 without one, is saved before the loop.
+                activeIndex = uQBList.DisplayLayout.ActiveRow != null ? uQBList.DisplayLayout.ActiveRow.Index : 0;
                 foreach (UltraGridRow selectedRow in uQBList.Selected.Rows)
                 {
                     var obj = QuickBooksBase.SetQBSession(isQBOE);
