@@ -170,6 +170,26 @@ namespace DorvaVan.Tests.Export
         }
 
         [Fact]
+        public void NewKeepsTheLeadingZeroOfANineDigitZip()
+        {
+            host.EditData(root =>
+            {
+                root.Element("Clients").Elements().Single(c => (string)c.Attribute("ClientID") == "3").SetAttributeValue("Zip", "012345678");
+                foreach (var e in root.Element("Employees").Elements())
+                    e.SetAttributeValue("Zip", "012345678");
+            });
+            Click(Dialog("Clients", "3", "Kaminski, Ruth"), "btnNewItem");
+            Click(Dialog("Caregivers", "900-10-0002", "Cho, David"), "btnNewItem");
+            Click(Dialog("Vendors", "900-10-0003", "Moss, Linda"), "btnNewItem");
+
+            var ruth = Company("Customer").Single(c => (string)c.Element("Name") == "Kaminski Ruth");
+            var david = Company("Employee").Single(e => (string)e.Element("LastName") == "Cho");
+            var linda = Company("Vendor").Single(v => (string)v.Element("Name") == "Linda Moss");
+            Assert.Equal(new[] { "01234-5678", "01234-5678", "01234-5678", "01234-5678" }, new[] { ruth.Element("BillAddress"), ruth.Element("ShipAddress"),
+                david.Element("EmployeeAddress"), linda.Element("VendorAddress") }.Select(a => a.Element("PostalCode").Value));
+        }
+
+        [Fact]
         public void ClassesAndOtherListItemsLinkOnlyByTheSameNameAndNewAddsTheName()
         {
             var dialog = Dialog("Class", "", "Champaign");

@@ -159,6 +159,34 @@ namespace DorvaVan.Tests.Import
         }
 
         [Fact]
+        public void ImportWorksWithoutAnActiveRowAndSkipsAClassGoneFromQuickBooks()
+        {
+            Pick("Class");
+            Field<UltraGrid>("uGridQB").ActiveRow = null;
+            var doc = XDocument.Load(company);
+            doc.Root.Elements("Class").Single(c => (string)c.Element("Name") == "Decatur").Remove();
+            doc.Save(company);
+
+            Import("Decatur", "Springfield");
+            Assert.StartsWith("Status: Code = 1,", boxes.First(b => b.StartsWith("Status:")));
+            Assert.Equal("Generations was updated with QuickBooks data successfully", boxes.Last());
+        }
+
+        [Fact]
+        public void AServiceNameWithApostrophesIsImportedAsItIs()
+        {
+            var doc = XDocument.Load(company);
+            doc.Root.Add(new XElement("ItemService", new XElement("Name", "Mom's and Dad's Respite Visit"), new XElement("IsActive", "true"),
+                new XElement("SalesOrPurchase", new XElement("Price", "30"))));
+            doc.Save(company);
+
+            Pick("Services");
+            Import("Mom's and Dad's Respite Visit");
+            Assert.Equal("Generations was updated with QuickBooks data successfully", Assert.Single(boxes));
+            Assert.Single(Rows("Services"), s => (string)s.Attribute("Description") == "Mom's and Dad's Respite Visit");
+        }
+
+        [Fact]
         public void BadEmailAndZipAreLeftOutAndReportedAndAVendorTaxIdOfAnotherNameIsRefused()
         {
             var validate = new Func<string, string, string>((method, value) =>

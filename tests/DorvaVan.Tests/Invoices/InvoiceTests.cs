@@ -105,6 +105,49 @@ namespace DorvaVan.Tests.Invoices
             Assert.Equal(new[] { "1", "6" }, data.Element("Timesheets").Elements().Where(t => (string)t.Attribute("Billed") == "true").Select(t => (string)t.Attribute("TimesheetID")));
             Assert.Equal("true", (string)data.Element("Expenses").Elements().Single().Attribute("Billed"));
         }
+
+        [Fact]
+        public void PreferredDeliveryKeepsTheClientOfARefusedInvoiceUnbilled()
+        {
+            form = new frmQBCreateInvoices();
+            form.Show();
+            form.Field<UltraDateTimeEditor>("udtDateFrom").DateTime = new DateTime(2024, 12, 30);
+            form.Field<UltraDateTimeEditor>("udtDateThru").DateTime = new DateTime(2025, 1, 1);
+            form.Field<UltraDateTimeEditor>("udtDateInvoice").DateTime = new DateTime(2025, 1, 5);
+            form.Field<CheckBox>("uChkPreferredDelivery").Checked = true;
+            form.Field<CheckBox>("uchkDisableAudit").Checked = true;
+            foreach (var row in form.Field<UltraGrid>("ugClients").Rows) row.Selected = true;
+            form.Field<Button>("btnOK").PerformClick();
+
+            // Olsen's New Year's Day shift bills "Personal Care Holiday", an item the company lacks: QuickBooks refuses that invoice.
+            Assert.Equal("Successfully transferred 1/2 invoices and 1 timesheets marked as billed", boxes.Last());
+            Assert.Equal(new[] { "County Aging Services:Brandt Walter" },
+                XDocument.Load(company).Root.Elements("Invoice").Select(i => i.Element("CustomerRef").Element("FullName").Value));
+            var data = XDocument.Load(host.DataFile).Root;
+            Assert.Equal(new[] { "6" }, data.Element("Timesheets").Elements().Where(t => (string)t.Attribute("Billed") == "true").Select(t => (string)t.Attribute("TimesheetID")));
+        }
+
+        [Fact]
+        public void AnUnlinkedClientsInvoiceIsNotSentWithTheNextOne()
+        {
+            host.EditData(d =>
+            {
+                d.Element("Clients").Elements().First().SetAttributeValue("QuickBooksID", "");
+                d.Element("ClientPayors").Elements().Single().SetAttributeValue("QuickBooksID", "");
+            });
+            form = new frmQBCreateInvoices();
+            form.Show();
+            form.Field<UltraDateTimeEditor>("udtDateFrom").DateTime = new DateTime(2024, 12, 30);
+            form.Field<UltraDateTimeEditor>("udtDateThru").DateTime = new DateTime(2024, 12, 31);
+            form.Field<UltraDateTimeEditor>("udtDateInvoice").DateTime = new DateTime(2025, 1, 5);
+            form.Field<CheckBox>("uchkDisableAudit").Checked = true;
+            foreach (var row in form.Field<UltraGrid>("ugClients").Rows) row.Selected = true;
+            form.Field<Button>("btnOK").PerformClick();
+
+            Assert.Equal(new[] { "County Aging Services:Brandt Walter" },
+                XDocument.Load(company).Root.Elements("Invoice").Select(i => (string)i.Element("CustomerRef")?.Element("FullName")));
+            Assert.Equal("Successfully transferred 1/2 invoices and 1 timesheets marked as billed", boxes.Last());
+        }
     }
 
     /// <summary>The rules the transfer rests on: the line description options, roll-up and the splits.</summary>
@@ -157,6 +200,40 @@ namespace DorvaVan.Tests.Invoices
             Assert.Equal(new[] { "12/30/2024 Personal Care", "12/30/2024 Personal Care Holiday" }, summary.Select(l => l.LineDescription));
             Assert.Equal(6, summary[0].qty);
             Assert.Equal("12/30/2024 Personal Care (Anna Reyes) 8:00 AM-12:00 PM Auth#:A-17", Lines(8)[0].LineDescription);
+        }
+
+        IList<InvoiceLineItem> LinesOf(byte option, params tmpQBInvJobDto[] shifts)
+        {
+            form.Set("CompanyConfig", new DorvaVan.Biz.QBExportService.AdminOptionsDto { QbInvoiceDescr = option });
+            var args = new object[] { new List<Invoice> { new Invoice { timesheets = shifts.ToList() } }, form.Field<frmProgress>("objFrmProgress"), false, "(12/30/2024-12/31/2024)" };
+            var showBox = Utilities.ShowBox;
+            Utilities.ShowBox = (msg, caption, buttons, icon, button) => throw new InvalidOperationException(msg);
+            try { form.Call("AddInvoiceDescrition", args); }
+            finally { Utilities.ShowBox = showBox; }
+            return ((IList<Invoice>)args[0]).Single().InvoiceLineItem;
+        }
+
+        [Fact]
+        public void AFlatRateShiftWithoutHoursStopsNoLines()
+        {
+            var overnight = Shift("Overnight Stay", "Linda Moss", 8, 4);
+            overnight.FlatRate = true;
+            overnight.Cost = 150;
+            overnight.sumTotalHours = null;
+            var lines = LinesOf(2, overnight, Shift("Personal Care", "Anna Reyes", 13, 2));
+            Assert.Equal(new[] { "Overnight Stay (12/30/2024-12/31/2024)", "Personal Care (12/30/2024-12/31/2024)" }, lines.Select(l => l.LineDescription));
+        }
+
+        [Fact]
+        public void SummaryPerDayKeepsShiftsOfAnotherRateOnALineOfTheirOwn()
+        {
+            var a = Shift("Personal Care", "Anna Reyes", 8, 4);
+            var b = Shift("Personal Care", "David Cho", 13, 2);
+            a.PriceRate = 28;
+            b.PriceRate = 30;
+            var lines = LinesOf(5, a, b);
+            Assert.Equal(new[] { 4.0, 2.0 }, lines.Select(l => l.qty));
+            Assert.Equal(new[] { 28.0, 30.0 }, lines.Select(l => l.rate));
         }
 
         [Fact]

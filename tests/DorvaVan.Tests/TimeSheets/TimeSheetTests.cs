@@ -224,5 +224,77 @@ namespace DorvaVan.Tests.TimeSheets
             var listed = (List<QBTsheetXferErrorDto>)Call("CovertQbErrorTableToList", errors);
             Assert.Equal("Anna Reyes/Hourly Regular Holiday ", listed.Single().Caregivername + "/" + listed.Single().PayrollItem);
         }
+
+        /// <summary>Two independent contractors: David Cho (Medical Supply Co) is billed first, Linda Moss (Rosa Garcia) second.</summary>
+        void TwoVendors(XElement d)
+        {
+            d.Element("AdminOptions").SetAttributeValue("CreateBills", "true");
+            Row(d, "Employees", "SocialSecurityNum", "900-10-0002").SetAttributeValue("IndependentContractor", "true");
+            Row(d, "Employees", "SocialSecurityNum", "900-10-0002").SetAttributeValue("QuickBooksID", "8000001F-1700000000");
+            Row(d, "Employees", "SocialSecurityNum", "900-10-0003").SetAttributeValue("QuickBooksID", "8000001E-1700000000");
+        }
+
+        string BillLines(string vendor) => string.Join(" | ", Company("Bill").Single(b => (string)b.Element("VendorRef").Element("FullName") == vendor)
+            .Elements("ExpenseLine").Select(l => (string)l.Element("AccountRef").Element("FullName") + " " + (string)l.Element("Amount") + " " + (string)l.Element("Memo")));
+
+        [Theory]
+        [InlineData("0", "12", "Contract Labor 324 1/1/2025 12.00 hours @ 27.00/hr")]
+        [InlineData("12", "0", "Contract Labor 216 1/1/2025 12.00 hours @ 18.00/hr")]
+        public void ANewBillsFirstRowOnAHolidayGoesToTheWageAccountAtTheHolidayRateOnlyForHolidayHours(string reg, string holi, string line)
+        {
+            host.EditData(d =>
+            {
+                TwoVendors(d);
+                var first = Row(d, "Timesheets", "TimesheetID", "4");
+                first.SetAttributeValue("TSDate", "2025-01-01");
+                first.SetAttributeValue("Reg", reg);
+                first.SetAttributeValue("Holi", holi);
+            });
+            Open(true);
+            Field<Button>("btnTransfer").PerformClick();
+
+            Assert.Equal("Process completed!", boxes.Last());
+            Assert.Equal(line, BillLines("Rosa Garcia"));
+        }
+
+        [Fact]
+        public void WhenALaterRowFailsTheBillsAlreadySentAreStillMarkedPaid()
+        {
+            host.EditData(d =>
+            {
+                TwoVendors(d);
+                // An expense type with no description: its memo cannot be built.
+                d.Element("OtherExpenses").Elements().Single().SetAttributeValue("Description", null);
+                d.Element("Expenses").Add(new XElement("Expense", new XAttribute("ExpenseID", "2"), new XAttribute("TimesheetID", "4"), new XAttribute("ClientID", "2"),
+                    new XAttribute("SocialSecurityNum", "900-10-0003"), new XAttribute("ServiceCode", "4"), new XAttribute("TSDate", "2025-01-03"),
+                    new XAttribute("Units", "10"), new XAttribute("CostPerUnit", "0.58"), new XAttribute("Paid", "false")));
+            });
+            Open(true);
+            Field<Button>("btnTransfer").PerformClick();
+
+            Assert.Equal("Medical Supply Co", (string)Assert.Single(Company("Bill")).Element("VendorRef").Element("FullName"));
+            // A rerun must not bill David Cho's two timesheets again.
+            Assert.Equal(new[] { "3", "6" }, Paid("Timesheets"));
+            Assert.Empty(Paid("Expenses"));
+        }
+
+        [Fact]
+        public void ARefusedBillWhoseErrorRowCannotBeBuiltLeavesItsTimesheetsUnpaid()
+        {
+            host.EditData(d =>
+            {
+                TwoVendors(d);
+                // QuickBooks has no such vendor, so David Cho's bill is refused; his service has no
+                // description, so the error report row for it cannot be built.
+                Row(d, "Employees", "SocialSecurityNum", "900-10-0002").SetAttributeValue("QuickBooksID", "80000099-1700000000");
+                Row(d, "Services", "ServiceCode", "2").SetAttributeValue("Description", null);
+            });
+            Open(true);
+            Field<CheckBox>("uchkAuditing").Checked = true;
+            Field<Button>("btnTransfer").PerformClick();
+
+            Assert.Equal("Rosa Garcia", (string)Assert.Single(Company("Bill")).Element("VendorRef").Element("FullName"));
+            Assert.Equal(new[] { "4" }, Paid("Timesheets"));
+        }
     }
 }
