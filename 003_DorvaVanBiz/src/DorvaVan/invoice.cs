@@ -11,7 +11,7 @@ namespace DorvaVan
     public class Invoice
     {
         public bool isPeaseOfMind, canada, useClasses, isTelbeBex;
-        public string clientQBID, payorName, memo, caseManger, authNumber, className;
+        public string clientQBID, payorName, memo, caseManager, authNumber, className;
         /// <summary>
         /// Stays null until a caller assigns a list.
         /// </summary>

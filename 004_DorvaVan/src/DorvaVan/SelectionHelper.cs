@@ -11,14 +11,14 @@ namespace DorvaVan
     /// </summary>
     public static class SelectionHelper<T>
     {
-        public static List<T> GetWhereClause(ref UltraGrid grid, string columnKey, List<T> list)
+        public static List<T> GetSelectedValues(ref UltraGrid grid, string columnKey, List<T> list)
         {
             foreach (UltraGridRow row in grid.Selected.Rows)
                 Add(list, row.Cells[columnKey].Value);
             return list;
         }
 
-        public static List<T> GetWhereClause(ref UltraListView listView, string columnKey, List<T> list)
+        public static List<T> GetSelectedValues(ref UltraListView listView, string columnKey, List<T> list)
         {
             foreach (UltraListViewItem item in listView.SelectedItems)
                 Add(list, item.SubItems[columnKey].Value);

@@ -66,8 +66,8 @@ namespace DorvaVan.Tests.Export
                 form.Show();
             }
             Field<GroupBox>(form, "grpDataElement").Controls.OfType<RadioButton>().Single(r => r.Text == kind).PerformClick();
-            if (Field<Button>(form, "btnLogin").Enabled)
-                Click(form, "btnLogin");
+            if (Field<Button>(form, "btnList").Enabled)
+                Click(form, "btnList");
             return Field<UltraGrid>(form, "uQBList");
         }
 

@@ -138,7 +138,7 @@ namespace DorvaVan.UI.Views
                 // clientIds holds only the client grid rows picked by SelectionHelper. If it is
                 // empty, it is passed on as empty, and the billed-timesheet rollback in the catch
                 // block is skipped.
-                clientIds = SelectionHelper<int>.GetWhereClause(ref ugClients, "ClientId", clientIds);
+                clientIds = SelectionHelper<int>.GetSelectedValues(ref ugClients, "ClientId", clientIds);
                 Utilities.writeLog("Filter Clients for invoice");
 
                 // Choosing No here returns before a QuickBooks session exists, so there is nothing
@@ -328,9 +328,9 @@ namespace DorvaVan.UI.Views
                             // serviceIds gets the selected ServiceCode values.
                             // serviceLengthViolations gets their "Services" text and is then sent
                             // to the server calls as a filter list.
-                            serviceIds = SelectionHelper<int>.GetWhereClause(ref ulvSpecificServices, "ServiceCode",
+                            serviceIds = SelectionHelper<int>.GetSelectedValues(ref ulvSpecificServices, "ServiceCode",
                                             serviceIds);
-                            serviceLengthViolations = SelectionHelper<string>.GetWhereClause(ref ulvSpecificServices,
+                            serviceLengthViolations = SelectionHelper<string>.GetSelectedValues(ref ulvSpecificServices,
                                             "Services", serviceLengthViolations);
                         }
 

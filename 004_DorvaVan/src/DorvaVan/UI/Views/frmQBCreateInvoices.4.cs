@@ -58,8 +58,8 @@ namespace DorvaVan.UI.Views
 
             List<Int32> ClientIDs = new List<Int32>();
             List<string> Services = new List<string>();
-            ClientIDs = SelectionHelper<Int32>.GetWhereClause(ref ugClients, "ClientId", ClientIDs);
-            Services = SelectionHelper<string>.GetWhereClause(ref ulvSpecificServices, "Services", Services);
+            ClientIDs = SelectionHelper<Int32>.GetSelectedValues(ref ugClients, "ClientId", ClientIDs);
+            Services = SelectionHelper<string>.GetSelectedValues(ref ulvSpecificServices, "Services", Services);
 
 
             var invoicedBy = GetInvXferOption();

@@ -428,7 +428,7 @@ namespace DorvaVan.UI.Views
                 {
                     Invoice temp_inv = new Invoice();
                     temp_inv.clientQBID = inv2.clientQBID;
-                    temp_inv.caseManger = inv2.caseManger;
+                    temp_inv.caseManager = inv2.caseManager;
                     temp_inv.canada = IsCanada;
                     temp_inv.authNumber = inv2.authNumber;
                     temp_inv.timesheets = inv2.timesheets.Where(a => a.Description == Service[i]).ToList();
@@ -465,7 +465,7 @@ namespace DorvaVan.UI.Views
                 {
                     Invoice temp_inv = new Invoice();
                     temp_inv.clientQBID = inv2.clientQBID;
-                    temp_inv.caseManger = inv2.caseManger;
+                    temp_inv.caseManager = inv2.caseManager;
                     temp_inv.canada = IsCanada;
                     temp_inv.authNumber = inv2.authNumber;
                     temp_inv.timesheets = inv2.timesheets.Where(a => a.Description == ServiceandCaregiver[i].Description && a.Employee == ServiceandCaregiver[i].Employee).ToList();

@@ -79,10 +79,10 @@ namespace DorvaVan.UI.Views
 
             // An empty list here means no client filter was chosen. When timesheets are marked as
             // billed at the end, that step only runs for a non-empty list.
-            lstClientIds = SelectionHelper<int>.GetWhereClause(ref ugClients, "ClientId", lstClientIds);
+            lstClientIds = SelectionHelper<int>.GetSelectedValues(ref ugClients, "ClientId", lstClientIds);
 
             //Creates an IN clause for flitering billing of specific services
-            lstInvServices = SelectionHelper<string>.GetWhereClause(ref ulvSpecificServices, "Services", lstInvServices);
+            lstInvServices = SelectionHelper<string>.GetSelectedValues(ref ulvSpecificServices, "Services", lstInvServices);
 
             strMessage = "(" + dateFrom.ToShortDateString() + "-" + dateThru.ToShortDateString() + ")";
 

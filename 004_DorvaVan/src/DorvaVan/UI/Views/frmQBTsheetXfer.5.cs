@@ -83,9 +83,9 @@ namespace DorvaVan.UI.Views
             
             bVendor = rdoVendors.Checked;
 
-            PayPeriodId = SelectionHelper<int>.GetWhereClause(ref ugTimesheets, "PayPeriodId", PayPeriodId);
-            vCid = SelectionHelper<int>.GetWhereClause(ref ugEmployees, "ClientID", vCid);
-            SocialSecNum = SelectionHelper<string>.GetWhereClause(ref ugEmployees, "SocialSecNum", SocialSecNum);          
+            PayPeriodId = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", PayPeriodId);
+            vCid = SelectionHelper<int>.GetSelectedValues(ref ugEmployees, "ClientID", vCid);
+            SocialSecNum = SelectionHelper<string>.GetSelectedValues(ref ugEmployees, "SocialSecNum", SocialSecNum);          
 
             // With roeContinue, QuickBooks keeps processing the remaining requests in a set after
             // one fails, and the status is read per response.
@@ -645,7 +645,7 @@ namespace DorvaVan.UI.Views
             try
             {
                 List<int> vPayPeriodId = new List<int>();
-                vPayPeriodId = SelectionHelper<int>.GetWhereClause(ref ugTimesheets, "PayPeriodId", vPayPeriodId);
+                vPayPeriodId = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", vPayPeriodId);
 
                 QBTimeSheetManager.UpdatePayPeriodAsTransfered(Tokens.AccessToken, vPayPeriodId, true);
 

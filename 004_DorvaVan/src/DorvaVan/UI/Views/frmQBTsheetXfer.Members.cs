@@ -131,7 +131,7 @@ namespace DorvaVan.UI.Views
             {
                 Cursor.Current = Cursors.WaitCursor;
                 classFilter = (ucboClassFilter.Value ?? string.Empty).ToString();
-                List<int> payPeriods = SelectionHelper<int>.GetWhereClause(ref ugTimesheets, "PayPeriodId", new List<int>());
+                List<int> payPeriods = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", new List<int>());
                 ugEmployees.DataSource = QBTimeSheetManager.GetTimeSheetDetails(Tokens.AccessToken, payPeriods.ToArray(), rdoVendors.Checked,
                     !uchkRecdTimeshhets.Checked, uchkUnpaidTS.Checked, classFilter);
                 ShowColumns(ugEmployees, "Caregiver", "Client", "Hours");
@@ -173,7 +173,7 @@ namespace DorvaVan.UI.Views
         /// </summary>
         private void btnTransfer_Click(object sender, EventArgs e)
         {
-            List<int> payPeriods = SelectionHelper<int>.GetWhereClause(ref ugTimesheets, "PayPeriodId", new List<int>());
+            List<int> payPeriods = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", new List<int>());
             if (payPeriods.Count == 0)
             {
                 Utilities.ShowInfo("Please select a pay period.", "Generations Interface for QuickBooks");
@@ -217,8 +217,8 @@ namespace DorvaVan.UI.Views
                 if (bills)
                 {
                     payVendors(sm, !uchkIndividualTimesheets.Checked,
-                        SelectionHelper<string>.GetWhereClause(ref ugEmployees, "SocialSecNum", new List<string>()),
-                        SelectionHelper<int>.GetWhereClause(ref ugEmployees, "ClientID", new List<int>()), payPeriods);
+                        SelectionHelper<string>.GetSelectedValues(ref ugEmployees, "SocialSecNum", new List<string>()),
+                        SelectionHelper<int>.GetSelectedValues(ref ugEmployees, "ClientID", new List<int>()), payPeriods);
                 }
                 else
                 {

@@ -61,7 +61,7 @@ namespace DorvaVan.UI.Views
 
             // Pay period IDs come from the timesheet grid's selected rows. Clients and SSNs come
             // from the employee grid, so both selections feed the same validation call.
-            listAdd = SelectionHelper<int>.GetWhereClause(ref ugTimesheets, "PayPeriodId", listAdd);
+            listAdd = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", listAdd);
 
             audit = true;
             rcvTSchkd = uchkRecdTimeshhets.Checked;
@@ -72,8 +72,8 @@ namespace DorvaVan.UI.Views
                         
                 vendors = (rdoVendors.Checked ? true : false);
                 
-                listAsd = SelectionHelper<int>.GetWhereClause(ref   ugEmployees,"ClientID",listAsd);
-                listSsn = SelectionHelper<string>.GetWhereClause(ref   ugEmployees,"SocialSecNum",listSsn);
+                listAsd = SelectionHelper<int>.GetSelectedValues(ref   ugEmployees,"ClientID",listAsd);
+                listSsn = SelectionHelper<string>.GetSelectedValues(ref   ugEmployees,"SocialSecNum",listSsn);
                 
                
             try

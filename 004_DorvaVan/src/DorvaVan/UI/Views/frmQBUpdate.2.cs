@@ -29,7 +29,7 @@ namespace DorvaVan.UI.Views
             // then repaint them grey, so switching back to Clients, Employees, Vendors or Client
             // Payors restores the colour.
             uBtnRemoveLink.BackColor = Color.FromArgb(35, 123, 188);
-            btnLogin.BackColor = Color.FromArgb(35, 123, 188);
+            btnList.BackColor = Color.FromArgb(35, 123, 188);
             // If no radio button is checked, no case runs. The grid keeps its current contents and
             // only the first-row selection below applies.
             var ctrl = grpDataElement.Controls.OfType<RadioButton>().FirstOrDefault(n => n.Checked);
@@ -45,7 +45,7 @@ namespace DorvaVan.UI.Views
                     case "Clients":
                         uBtnRemoveLink.Enabled = true;
                         
-                        btnLogin.Enabled = true;
+                        btnList.Enabled = true;
                         ucboNameFilter.Enabled = true;                        
                         lblLocationClass.Enabled = true;
                         ucboLocationClass.Enabled = true;
@@ -59,7 +59,7 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Employees":
                         uBtnRemoveLink.Enabled = true;
-                        btnLogin.Enabled = true;
+                        btnList.Enabled = true;
                         ucboNameFilter.Enabled = true;
                         lblLocationClass.Enabled = true;
                         ucboLocationClass.Enabled = true;
@@ -71,7 +71,7 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Vendors":
                         uBtnRemoveLink.Enabled = true;
-                        btnLogin.Enabled = true;
+                        btnList.Enabled = true;
                         ucboNameFilter.Enabled = true;
                         lblLocationClass.Enabled = true;
                         ucboLocationClass.Enabled = true;
@@ -84,9 +84,9 @@ namespace DorvaVan.UI.Views
                     // location/class filter or link removal.
                     case "Services":
                         uBtnRemoveLink.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.BackColor = Color.FromArgb(164, 164, 164);
+                        btnList.BackColor = Color.FromArgb(164, 164, 164);
                         uBtnRemoveLink.Enabled = false;
-                        btnLogin.Enabled = false;
+                        btnList.Enabled = false;
                         ucboNameFilter.Enabled = false;
                         lblLocationClass.Enabled = false;
                         ucboLocationClass.Enabled = false;
@@ -95,8 +95,8 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Payroll  Items":
                         uBtnRemoveLink.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.Enabled = false;
+                        btnList.BackColor = Color.FromArgb(164, 164, 164);
+                        btnList.Enabled = false;
                         ucboNameFilter.Enabled = false;
                         uBtnRemoveLink.Enabled = false;
                         grpSortOption.Visible = false;
@@ -104,8 +104,8 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Other Expenses":
                         uBtnRemoveLink.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.Enabled = false;
+                        btnList.BackColor = Color.FromArgb(164, 164, 164);
+                        btnList.Enabled = false;
                         ucboNameFilter.Enabled = false;
                         uBtnRemoveLink.Enabled = false;
                         lblLocationClass.Enabled = false;
@@ -115,8 +115,8 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Client Type":
                         uBtnRemoveLink.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.Enabled = false;
+                        btnList.BackColor = Color.FromArgb(164, 164, 164);
+                        btnList.Enabled = false;
                         ucboNameFilter.Enabled = false;
                         uBtnRemoveLink.Enabled = false;
                         // Inactive filtering is turned off only for Client Type and Class. Client
@@ -129,8 +129,8 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Class":
                         uBtnRemoveLink.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.BackColor = Color.FromArgb(164, 164, 164);
-                        btnLogin.Enabled = false;
+                        btnList.BackColor = Color.FromArgb(164, 164, 164);
+                        btnList.Enabled = false;
                         ucboNameFilter.Enabled = false;
                         uBtnRemoveLink.Enabled = false;
                         uChkShowInactive.Enabled = false;
@@ -141,7 +141,7 @@ namespace DorvaVan.UI.Views
                         break;
                     case "Client Payors":
                         uBtnRemoveLink.Enabled = true;
-                        btnLogin.Enabled = true;
+                        btnList.Enabled = true;
                         uChkShowInactive.Enabled = true;
                         ucboNameFilter.Enabled = true;
                         lblLocationClass.Enabled = true;

@@ -39,7 +39,7 @@ namespace DorvaVan.UI.Views
             this.grpSortOption = new System.Windows.Forms.GroupBox();
             this.rdoClientPayors = new System.Windows.Forms.RadioButton();
             this.rdoPayorClient = new System.Windows.Forms.RadioButton();
-            this.btnLogin = new DorvaVan.Common.ButtonStyle.RoundedButton();
+            this.btnList = new DorvaVan.Common.ButtonStyle.RoundedButton();
             this.uQBList = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.panel3 = new System.Windows.Forms.Panel();
             this.btnExport = new DorvaVan.Common.ButtonStyle.RoundedButton();
@@ -207,7 +207,7 @@ namespace DorvaVan.UI.Views
             this.panel2.Controls.Add(this.ucboLocationClass);
             this.panel2.Controls.Add(this.uChkShowInactive);
             this.panel2.Controls.Add(this.grpSortOption);
-            this.panel2.Controls.Add(this.btnLogin);
+            this.panel2.Controls.Add(this.btnList);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(880, 60);
@@ -282,18 +282,18 @@ namespace DorvaVan.UI.Views
             this.rdoPayorClient.TabStop = true;
             this.rdoPayorClient.Text = "Payor:Client";
             // 
-            // btnLogin
+            // btnList
             // 
-            this.btnLogin.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnLogin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(35)))), ((int)(((byte)(123)))), ((int)(((byte)(188)))));
-            this.btnLogin.ForeColor = System.Drawing.Color.White;
-            this.btnLogin.Location = new System.Drawing.Point(820, 14);
-            this.btnLogin.Name = "btnLogin";
-            this.btnLogin.Size = new System.Drawing.Size(60, 30);
-            this.btnLogin.TabIndex = 6;
-            this.btnLogin.Text = "List";
-            this.btnLogin.UseVisualStyleBackColor = false;
-            this.btnLogin.Click += new System.EventHandler(this.btnLogin_Click);
+            this.btnList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(35)))), ((int)(((byte)(123)))), ((int)(((byte)(188)))));
+            this.btnList.ForeColor = System.Drawing.Color.White;
+            this.btnList.Location = new System.Drawing.Point(820, 14);
+            this.btnList.Name = "btnList";
+            this.btnList.Size = new System.Drawing.Size(60, 30);
+            this.btnList.TabIndex = 6;
+            this.btnList.Text = "List";
+            this.btnList.UseVisualStyleBackColor = false;
+            this.btnList.Click += new System.EventHandler(this.btnList_Click);
             // 
             // uQBList
             // 

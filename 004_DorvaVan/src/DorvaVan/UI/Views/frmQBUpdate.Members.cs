@@ -43,7 +43,7 @@ namespace DorvaVan.UI.Views
         }
 
         /// <summary>Lists the kinds that are filtered by name and location or class.</summary>
-        private void btnLogin_Click(object sender, EventArgs e)
+        private void btnList_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             if (rdoClients.Checked) GetClient();
@@ -57,7 +57,7 @@ namespace DorvaVan.UI.Views
         private void uChkShowInactive_CheckedChanged(object sender, EventArgs e)
         {
             if (!isFormLoaded) return;
-            if (btnLogin.Enabled) btnLogin_Click(sender, e);
+            if (btnList.Enabled) btnList_Click(sender, e);
             else FillGrid();
         }
 
@@ -105,7 +105,7 @@ namespace DorvaVan.UI.Views
                 else
                     QBExportManager.UpdateQBID(Tokens.AccessToken, "", selectedRow.Cells[0].Text.Replace("-", ""), rdoClients.Checked ? "Client" : rdoVendors.Checked ? "Vendors" : "employee");
             }
-            btnLogin_Click(sender, e);
+            btnList_Click(sender, e);
         }
 
         private void roundedButton3_Click(object sender, EventArgs e)
@@ -114,7 +114,7 @@ namespace DorvaVan.UI.Views
         }
 
         /// <summary>True when inactive records are to be listed as well.</summary>
-        private bool CheckStatus()
+        private bool ShowInactive()
         {
             return uChkShowInactive.Checked;
         }
@@ -156,7 +156,7 @@ namespace DorvaVan.UI.Views
             IMsgSetRequest request = QuickBooksBase.GetRequestMessageSet(sessionManager);
             if (request == null) return;
             request.AppendVendorQueryRq().ORVendorListQuery.VendorListFilter.ActiveStatus.SetValue(ENActiveStatus.asAll);
-            EmployeeDto[] vendors = QBExportManager.GetVendors(Tokens.AccessToken, filter == "Un-Linked", CheckStatus(), from, to, classId) ?? new EmployeeDto[0];
+            EmployeeDto[] vendors = QBExportManager.GetVendors(Tokens.AccessToken, filter == "Un-Linked", ShowInactive(), from, to, classId) ?? new EmployeeDto[0];
             var qbVendors = new List<string[]>();
             if (vendors.Length > 0 && sessionManager.DoRequests(request).ResponseList.GetAt(0).Detail is IVendorRetList list)
                 for (int i = 0; i < list.Count; i++)
@@ -178,26 +178,26 @@ namespace DorvaVan.UI.Views
 
         private void GetServices()
         {
-            ServicesDto[] services = QBExportManager.GetServices(Tokens.AccessToken, CheckStatus()) ?? new ServicesDto[0];
+            ServicesDto[] services = QBExportManager.GetServices(Tokens.AccessToken, ShowInactive()) ?? new ServicesDto[0];
             BindNamedItems(services.Select(s => new[] { s.ServiceCode.ToString(), s.Description }), "Service",
                 request => request.AppendItemServiceQueryRq().ORListQueryWithOwnerIDAndClass.ListWithClassFilter.ActiveStatus.SetValue(ENActiveStatus.asAll),
-                detail => { var l = (IItemServiceRetList)detail; return Rets(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
+                detail => { var l = (IItemServiceRetList)detail; return IdNamePairs(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
         }
 
         private void GetWageItems()
         {
-            PayrollItemDto[] items = QBExportManager.GetPayRolls(Tokens.AccessToken, CheckStatus()) ?? new PayrollItemDto[0];
+            PayrollItemDto[] items = QBExportManager.GetPayRolls(Tokens.AccessToken, ShowInactive()) ?? new PayrollItemDto[0];
             BindNamedItems(items.Select(p => new[] { p.ItemName, p.ItemName }), "Payroll Item",
                 request => request.AppendPayrollItemWageQueryRq().ORListQuery.ListFilter.ActiveStatus.SetValue(ENActiveStatus.asAll),
-                detail => { var l = (IPayrollItemWageRetList)detail; return Rets(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).Name.GetValue()); });
+                detail => { var l = (IPayrollItemWageRetList)detail; return IdNamePairs(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).Name.GetValue()); });
         }
 
         private void GetOtherExpenses()
         {
-            ServicesDto[] expenses = QBExportManager.GetOtherExpenses(Tokens.AccessToken, CheckStatus()) ?? new ServicesDto[0];
+            ServicesDto[] expenses = QBExportManager.GetOtherExpenses(Tokens.AccessToken, ShowInactive()) ?? new ServicesDto[0];
             BindNamedItems(expenses.Select(s => new[] { s.ServiceCode.ToString(), s.Description }), "Other Expense",
                 request => request.AppendItemOtherChargeQueryRq().ORListQueryWithOwnerIDAndClass.ListWithClassFilter.ActiveStatus.SetValue(ENActiveStatus.asAll),
-                detail => { var l = (IItemOtherChargeRetList)detail; return Rets(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
+                detail => { var l = (IItemOtherChargeRetList)detail; return IdNamePairs(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
         }
 
         private void GetClientTypes()
@@ -205,7 +205,7 @@ namespace DorvaVan.UI.Views
             ClientTypeDto[] types = QBExportManager.GetClientTypes(Tokens.AccessToken, 0, "") ?? new ClientTypeDto[0];
             BindNamedItems(types.Select(t => new[] { t.ClientTypeID.ToString(), t.Name }), "Client Type",
                 request => request.AppendCustomerTypeQueryRq().ORListQuery.ListFilter.ActiveStatus.SetValue(ENActiveStatus.asAll),
-                detail => { var l = (ICustomerTypeRetList)detail; return Rets(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
+                detail => { var l = (ICustomerTypeRetList)detail; return IdNamePairs(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
         }
 
         private void GetClasses()
@@ -213,10 +213,10 @@ namespace DorvaVan.UI.Views
             QBClassDto[] agencyClasses = QBExportManager.GetClasses(Tokens.AccessToken) ?? new QBClassDto[0];
             BindNamedItems(agencyClasses.Select(c => new[] { c.ClassListID ?? "", c.ClassName }), "Class",
                 request => request.AppendClassQueryRq().ORListQuery.ListFilter.ActiveStatus.SetValue(ENActiveStatus.asAll),
-                detail => { var l = (IClassRetList)detail; return Rets(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
+                detail => { var l = (IClassRetList)detail; return IdNamePairs(l.Count, i => l.GetAt(i).ListID.GetValue(), i => l.GetAt(i).FullName.GetValue()); });
         }
 
-        private static IEnumerable<string[]> Rets(int count, Func<int, string> listId, Func<int, string> name)
+        private static IEnumerable<string[]> IdNamePairs(int count, Func<int, string> listId, Func<int, string> name)
         {
             return Enumerable.Range(0, count).Select(i => new[] { listId(i), name(i) }).ToList();
         }
@@ -225,7 +225,7 @@ namespace DorvaVan.UI.Views
         /// Lists items that QuickBooks links by name (frmQBSelectItem accepts only an item of the same
         /// name): each agency item {id, name} beside the QuickBooks item of that name, if any.
         /// </summary>
-        private void BindNamedItems(IEnumerable<string[]> items, string caption, Action<IMsgSetRequest> query, Func<object, IEnumerable<string[]>> rets)
+        private void BindNamedItems(IEnumerable<string[]> items, string caption, Action<IMsgSetRequest> query, Func<object, IEnumerable<string[]>> readIdNamePairs)
         {
             object obj = QuickBooksBase.SetQBSession(isQBOE);
             if (obj == null) return;
@@ -234,7 +234,7 @@ namespace DorvaVan.UI.Views
             if (request == null) return;
             query(request);
             object detail = sessionManager.DoRequests(request).ResponseList.GetAt(0).Detail;
-            List<string[]> qbItems = detail == null ? new List<string[]>() : rets(detail).ToList();
+            List<string[]> qbItems = detail == null ? new List<string[]>() : readIdNamePairs(detail).ToList();
             QuickBooksBase.EndQBSession(sessionManager);
 
             DataTable table = new DataTable { Columns = { "ItemId", "ItemName", "QuickBooksid", "Name" } };

@@ -196,8 +196,8 @@ namespace DorvaVan.UI.Views
             string strToValue = "";
             string locationId = string.Empty;
 
-            bool showAll = true;
-            bool activeOnly = false;
+            bool unlinkedOnly = true;
+            bool showInactive = false;
             EmployeeDto[] arrEmployees = null;
             DataTable dtTableEmployees = new DataTable();
 
@@ -208,9 +208,9 @@ namespace DorvaVan.UI.Views
             {
                 return;
             }
-            // The status from CheckStatus goes to the agency service, which decides the active or
+            // The status from ShowInactive goes to the agency service, which decides the active or
             // inactive filter on the caregiver side.
-            activeOnly = CheckStatus();
+            showInactive = ShowInactive();
 
             dtTableEmployees.Columns.Add("SocialSecurityNumber");
             dtTableEmployees.Columns.Add("EmployeeName");
@@ -233,7 +233,7 @@ namespace DorvaVan.UI.Views
             // box is checked the filter is asAll, otherwise active only.
             if (ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.Equals("ALL", StringComparison.OrdinalIgnoreCase))
             {
-                showAll = false;
+                unlinkedOnly = false;
                 if (!uChkShowInactive.Checked)
                     msgSetRq.AppendEmployeeQueryRq().ORListQuery.ListFilter.ActiveStatus.SetValue(ENActiveStatus.asActiveOnly);
                 else
@@ -241,7 +241,7 @@ namespace DorvaVan.UI.Views
             }
             else if (!ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.Equals("Un-Linked", StringComparison.OrdinalIgnoreCase))
             {
-                showAll = false;
+                unlinkedOnly = false;
                 switch (ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.ToString())
                 {
                     case "A-B-C":
@@ -290,7 +290,7 @@ namespace DorvaVan.UI.Views
             if (locationId.Equals("ALL") || locationId.Equals("No Class"))
                 locationId = string.Empty;
 
-            arrEmployees = QBExportManager.GetEmployees(Tokens.AccessToken, showAll, activeOnly, strFromValue, strToValue, locationId);
+            arrEmployees = QBExportManager.GetEmployees(Tokens.AccessToken, unlinkedOnly, showInactive, strFromValue, strToValue, locationId);
             // QuickBooks is queried only when the service returns caregivers. Otherwise the grid
             // is bound to the empty table, which still has its columns, so the layout lines below
             // still find them.
@@ -379,13 +379,13 @@ namespace DorvaVan.UI.Views
             string strToValue = "";
             string locationId = string.Empty;
 
-            bool showAll = true;
-            bool activeOnly = false;
+            bool unlinkedOnly = true;
+            bool showInactive = false;
             ClientDto[] arrClient = null;
 
             DataTable dtTableClient = new DataTable();
 
-            activeOnly = CheckStatus();
+            showInactive = ShowInactive();
 
             dtTableClient.Columns.Add("ClientId");
             dtTableClient.Columns.Add("ClientName");
@@ -409,7 +409,7 @@ namespace DorvaVan.UI.Views
 
             if (ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.Equals("ALL", StringComparison.OrdinalIgnoreCase))
             {
-                showAll = false;
+                unlinkedOnly = false;
                 if (!uChkShowInactive.Checked)
                     msgSetRq.AppendCustomerQueryRq().ORCustomerListQuery.CustomerListFilter.ActiveStatus.SetValue(ENActiveStatus.asActiveOnly);
                 else
@@ -421,7 +421,7 @@ namespace DorvaVan.UI.Views
             }
             else
             {
-                showAll = false;
+                unlinkedOnly = false;
                 switch (ucboNameFilter.SelectedRow.Cells["Namefilter"].Text.ToString())
                 {
                     case "A-B-C":
@@ -470,7 +470,7 @@ namespace DorvaVan.UI.Views
             if (locationId.Equals("ALL") || locationId.Equals("No Location"))
                 locationId = string.Empty;
 
-            arrClient = QBExportManager.GetClients(Tokens.AccessToken, showAll, activeOnly, strFromValue, strToValue, locationId);
+            arrClient = QBExportManager.GetClients(Tokens.AccessToken, unlinkedOnly, showInactive, strFromValue, strToValue, locationId);
             if (arrClient != null && arrClient.Length != 0)
             {
                 IMsgSetResponse msgSetRs = sessionManager.DoRequests(msgSetRq);
@@ -545,7 +545,7 @@ namespace DorvaVan.UI.Views
             string strToValue = "";
             string locationId = string.Empty;
 
-            bool activeOnly = false;
+            bool showInactive = false;
             bool isPayorClient = false;
 
             // rdoClientPayors selects Client:Payor order. Any other choice is passed as
@@ -563,7 +563,7 @@ namespace DorvaVan.UI.Views
 
             DataTable dtTableClient = new DataTable();
 
-            activeOnly = CheckStatus();
+            showInactive = ShowInactive();
 
             dtTableClient.Columns.Add("PayorId");
             dtTableClient.Columns.Add("PayorClientName");
@@ -645,7 +645,7 @@ namespace DorvaVan.UI.Views
                 locationId = string.Empty;
 
             msgSetRq.AppendCustomerQueryRq();
-            arrClient = QBExportManager.GetClientPayor(Tokens.AccessToken, activeOnly, isPayorClient, strFromValue, strToValue, locationId);
+            arrClient = QBExportManager.GetClientPayor(Tokens.AccessToken, showInactive, isPayorClient, strFromValue, strToValue, locationId);
 
             // For "Un-Linked", only pairs whose QuickBooks id is null, empty or shorter than 8
             // characters are kept.
@@ -749,7 +749,7 @@ namespace DorvaVan.UI.Views
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label lblLocationClass;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucboNameFilter;
-        private DorvaVan.Common.ButtonStyle.RoundedButton btnLogin;
+        private DorvaVan.Common.ButtonStyle.RoundedButton btnList;
         private System.Windows.Forms.Label label1;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucboLocationClass;
         private System.Windows.Forms.Panel panel2;

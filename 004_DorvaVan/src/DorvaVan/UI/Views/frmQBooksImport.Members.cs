@@ -88,20 +88,20 @@ namespace DorvaVan.UI.Views
                 if (response == null)
                     continue;
                 ICustomerRet cust = ((ICustomerRetList)response.Detail).GetAt(0);
-                string first = Val(cust.FirstName), last = cust.LastName != null ? Val(cust.LastName) : Val(cust.Name);
+                string first = TextOf(cust.FirstName), last = cust.LastName != null ? TextOf(cust.LastName) : TextOf(cust.Name);
                 ClientDto client = QBImportManager.GetClientByQBID(Tokens.AccessToken, cust.ListID.GetValue())
                     ?? QBImportManager.GetClientByFirstNLastName(Tokens.AccessToken, last, first) ?? new ClientDto();
                 client.FirstName = first;
                 client.LastName = last;
-                client.MiddleInit = cust.MiddleName == null ? null : Cut(Val(cust.MiddleName), 1);
+                client.MiddleInit = cust.MiddleName == null ? null : Truncate(TextOf(cust.MiddleName), 1);
                 IAddress address = cust.BillAddress;
-                client.Address1 = Cut(Val(address?.Addr1), 40);
-                client.Address2 = Cut(Val(address?.Addr2), 40);
-                client.City = Cut(Val(address?.City), 30);
-                client.State = Cut(Val(address?.State), 2);
-                client.Zip = Val(address?.PostalCode).Replace("-", "");
-                client.Phone = Val(cust.Phone);
-                client.Email = Val(cust.Email);
+                client.Address1 = Truncate(TextOf(address?.Addr1), 40);
+                client.Address2 = Truncate(TextOf(address?.Addr2), 40);
+                client.City = Truncate(TextOf(address?.City), 30);
+                client.State = Truncate(TextOf(address?.State), 2);
+                client.Zip = TextOf(address?.PostalCode).Replace("-", "");
+                client.Phone = TextOf(cust.Phone);
+                client.Email = TextOf(cust.Email);
                 client.QuickBooksID = cust.ListID.GetValue();
                 client.Status = cust.IsActive == null || cust.IsActive.GetValue() ? "Active" : "Inactive";
                 if (cust.CustomerTypeRef != null)
@@ -137,7 +137,7 @@ namespace DorvaVan.UI.Views
                 if (response == null)
                     continue;
                 IEmployeeRet emp = ((IEmployeeRetList)response.Detail).GetAt(0);
-                string ssn = Val(emp.SSN).Replace("-", "");
+                string ssn = TextOf(emp.SSN).Replace("-", "");
                 EmployeeDto caregiver = QBImportManager.GetCaregiverByQBID(Tokens.AccessToken, emp.ListID.GetValue())
                     ?? (ssn.Length > 0 ? QBImportManager.GetCaregiverBySSN(Tokens.AccessToken, ssn) : null);
                 if (caregiver == null)
@@ -156,19 +156,19 @@ namespace DorvaVan.UI.Views
                 }
                 if (ssn.Length > 0)
                     caregiver.SocialSecurityNum = ssn;
-                caregiver.FirstName = Val(emp.FirstName);
-                caregiver.LastName = Val(emp.LastName);
-                string middle = Val(emp.MiddleName);
+                caregiver.FirstName = TextOf(emp.FirstName);
+                caregiver.LastName = TextOf(emp.LastName);
+                string middle = TextOf(emp.MiddleName);
                 caregiver.MiddleInit = middle.Length > 0 ? middle[0] : (char?)null;
                 IEmployeeAddress address = emp.EmployeeAddress;
-                caregiver.Address1 = Cut(Val(address?.Addr1), 40);
-                caregiver.Address2 = Cut(Val(address?.Addr2), 40);
-                caregiver.City = Cut(Val(address?.City), 30);
-                caregiver.State = Cut(Val(address?.State), 2);
-                caregiver.Zip = Val(address?.PostalCode).Replace("-", "");
-                caregiver.Phone1 = Val(emp.Phone);
-                caregiver.Phone2 = Val(emp.AltPhone);
-                caregiver.Email = Val(emp.Email);
+                caregiver.Address1 = Truncate(TextOf(address?.Addr1), 40);
+                caregiver.Address2 = Truncate(TextOf(address?.Addr2), 40);
+                caregiver.City = Truncate(TextOf(address?.City), 30);
+                caregiver.State = Truncate(TextOf(address?.State), 2);
+                caregiver.Zip = TextOf(address?.PostalCode).Replace("-", "");
+                caregiver.Phone1 = TextOf(emp.Phone);
+                caregiver.Phone2 = TextOf(emp.AltPhone);
+                caregiver.Email = TextOf(emp.Email);
                 caregiver.QuickBooksID = emp.ListID.GetValue();
                 caregiver.Status = emp.IsActive == null || emp.IsActive.GetValue() ? 'A' : 'I';
                 caregiver.IndependentContractor = false;
@@ -256,8 +256,8 @@ namespace DorvaVan.UI.Views
             QBImportManager.SavePayRoll(Tokens.AccessToken, item, QBImportManager.GetPayRollItemCount(Tokens.AccessToken, item) > 0 ? new SelectPayrollItemsDto() : null);
         }
 
-        static string Val(IQBStringType value) => value == null ? "" : value.GetValue().Trim();
+        static string TextOf(IQBStringType value) => value == null ? "" : value.GetValue().Trim();
 
-        static string Cut(string value, int length) => value.Length > length ? value.Substring(0, length) : value;
+        static string Truncate(string value, int length) => value.Length > length ? value.Substring(0, length) : value;
     }
 }
