@@ -100,7 +100,7 @@ namespace Generations.AppUpdater
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void SemiTransperent_Paint(object sender, PaintEventArgs e)
+        private void SemiTransparent_Paint(object sender, PaintEventArgs e)
         {
             // Every other pixel takes the TransparencyKey colour, so where the key applies the
             // form looks half see-through as a disabled state.

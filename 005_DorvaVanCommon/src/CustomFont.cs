@@ -75,9 +75,9 @@ namespace DorvaVan.Common
             try
             {
 
-                float fontSise = 11f;
+                float fontSize = 11f;
                 // Every control gets 11 points regardless of its own size; style is kept.
-                GetAllControls(MainContainer).ForEach(k => k.Font = new Font(customFontFamily, fontSise, k.Font.Style));
+                GetAllControls(MainContainer).ForEach(k => k.Font = new Font(customFontFamily, fontSize, k.Font.Style));
             }
             catch (Exception)
             {

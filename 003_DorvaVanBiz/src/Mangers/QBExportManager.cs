@@ -486,7 +486,7 @@ namespace DorvaVan.Biz.Mangers
         /// Sends both the accounting list ID and the payor ID. The name comes back in the same
         /// QuickBooksUserName field used by GetQuickBooksUserName.
         /// </summary>
-        public static string GetClientPayorQuickBookmName(string acessToken, string quickBookID, int payorID)
+        public static string GetClientPayorQuickBooksName(string acessToken, string quickBookID, int payorID)
         {
             AppException.Log("In QBExportManager.GetClientByQbID.");
             var qbRequest = new QBRequest();

@@ -350,9 +350,9 @@ namespace DorvaVan.Biz.Mangers
         /// Looks the client type up by name through Criteria.ClientTypeName. Returns null when
         /// nothing matches and also when the call fails, so the two cases look the same to callers.
         /// </summary>
-        public static ClientTypeDto GeClientTypeByName(string accessToken, string clientType)
+        public static ClientTypeDto GetClientTypeByName(string accessToken, string clientType)
         {
-            AppException.Log("In QBImport.GeClientTypeByName.");
+            AppException.Log("In QBImport.GetClientTypeByName.");
             QBRequest req = new QBRequest();
             QBResponse qbResponse = new QBResponse();
             var impRequest = new QBImportRequest();
@@ -372,13 +372,13 @@ namespace DorvaVan.Biz.Mangers
                 InvokeQbImportInfo(req.ImportRequest, qbResponse);
             }
 
-            AppException.Log("Exit QBImport.GeClientTypeByName.");
+            AppException.Log("Exit QBImport.GetClientTypeByName.");
             if (qbResponse.QBImportResponse != null)
                 clientTypeDto = qbResponse.QBImportResponse.ClientType;
             return clientTypeDto;
         }
         /// <summary>
-        /// Same criteria as GeClientTypeByName but with the "ClientTypeCount" key. The result comes
+        /// Same criteria as GetClientTypeByName but with the "ClientTypeCount" key. The result comes
         /// back in itemCount, and 0 also covers a failed call.
         /// </summary>
         public static int GeClientTypeCount(string accessToken, string clientType)

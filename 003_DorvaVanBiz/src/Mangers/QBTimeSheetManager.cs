@@ -178,7 +178,7 @@ namespace DorvaVan.Biz.Mangers
         /// before any other output is set, so callers should check serverError first. Outputs whose
         /// list is null keep whatever value the caller passed in.
         /// </summary>
-        public static void GetTimeSheetsToXFer(string accessToken, long dateSpan,DateTime payPeriodStartDate,DateTime payPEriodEndDate,List<string> SSNs,List<int> clientdIDs, List<int> payPeriodIds,bool individualTimeCards,bool independentContractor, ref string caregiverPayRollMissingMsg, ref string masterPayRollMissingMsg, ref string invalidServices, ref string invalidPayRolls, bool recievedTS, ref string inavalidClasses, bool allTimeCards, ref string serverError, string classFilter)
+        public static void GetTimeSheetsToXFer(string accessToken, long dateSpan,DateTime payPeriodStartDate,DateTime payPEriodEndDate,List<string> SSNs,List<int> clientdIDs, List<int> payPeriodIds,bool individualTimeCards,bool independentContractor, ref string caregiverPayRollMissingMsg, ref string masterPayRollMissingMsg, ref string invalidServices, ref string invalidPayRolls, bool recievedTS, ref string invalidClasses, bool allTimeCards, ref string serverError, string classFilter)
                     
         {
              AppException.Log("In QBTimeSheetManager.GetTimeSheetsToXFer.");
@@ -226,7 +226,7 @@ namespace DorvaVan.Biz.Mangers
                     if (gencentralResponse.QBTimeSheetResponse.InvalidPayrollList != null)
                         invalidPayRolls = string.Join(";", gencentralResponse.QBTimeSheetResponse.InvalidPayrollList);
                     if (gencentralResponse.QBTimeSheetResponse.InvalidClassList != null)
-                        inavalidClasses = string.Join(";", gencentralResponse.QBTimeSheetResponse.InvalidClassList);
+                        invalidClasses = string.Join(";", gencentralResponse.QBTimeSheetResponse.InvalidClassList);
                 }
             }
             AppException.Log("Exit QBTimeSheetManager.GetTimeSheetsToXFer.");
@@ -236,7 +236,7 @@ namespace DorvaVan.Biz.Mangers
         /// exists, and then each one may be set to null if the service left that part out.
         /// selectedTimeSheets is optional; the other lists must be non-null.
         /// </summary>
-        public static void ValidateTimeSheets(string accessToken, bool allCaregiver, bool unPaid, List<int> payperiodIds, List<string> SSNs, List<int> clientIDs, bool independentContractor, bool payAllCaregivers, bool recievedTimeCards, bool useClasses, string classListId, string className, bool isSecondPhaseAuditForEmployees, ref QBTsAuditClients[] AuditClients, ref QBTsAuditEmployees[] AuditVedors, ref QBTsAuditServices[] AuditServices, ref QBTsAuditServices[] AuditServiceHolidays, ref string[]  AuditClasses,ref string[] AuditLocations, ref QBVIWQbTsAuditDto[] AuditPayCodesWithZeroRate, ref QBVIWQbTsAuditDto[] AuditPayCodes, List<QBSelectedTsDetailDto> selectedTimeSheets, string classFilter)
+        public static void ValidateTimeSheets(string accessToken, bool allCaregiver, bool unPaid, List<int> payperiodIds, List<string> SSNs, List<int> clientIDs, bool independentContractor, bool payAllCaregivers, bool recievedTimeCards, bool useClasses, string classListId, string className, bool isSecondPhaseAuditForEmployees, ref QBTsAuditClients[] AuditClients, ref QBTsAuditEmployees[] AuditVendors, ref QBTsAuditServices[] AuditServices, ref QBTsAuditServices[] AuditServiceHolidays, ref string[]  AuditClasses,ref string[] AuditLocations, ref QBVIWQbTsAuditDto[] AuditPayCodesWithZeroRate, ref QBVIWQbTsAuditDto[] AuditPayCodes, List<QBSelectedTsDetailDto> selectedTimeSheets, string classFilter)
         {
             AppException.Log("In QBTimeSheetManager.GetTimeSheetsToXFer.");
             var gencentralRequest = new QBRequest();
@@ -278,7 +278,7 @@ namespace DorvaVan.Biz.Mangers
             if (gencentralResponse.QBTimeSheetResponse != null )
             {
                 AuditClients = gencentralResponse.QBTimeSheetResponse.AuditClientIDS;
-                AuditVedors = gencentralResponse.QBTimeSheetResponse.AuditSSNs;
+                AuditVendors = gencentralResponse.QBTimeSheetResponse.AuditSSNs;
                 AuditServices = gencentralResponse.QBTimeSheetResponse.AuditServices;
                 AuditServiceHolidays = gencentralResponse.QBTimeSheetResponse.AuditServiceHolidays;
                 AuditClasses = gencentralResponse.QBTimeSheetResponse.AuditClasses;
@@ -493,7 +493,7 @@ namespace DorvaVan.Biz.Mangers
         /// Timesheet and expense IDs are passed as single strings; how they are delimited is up to
         /// the caller and the service.
         /// </summary>
-        public static  void UpdateTimeSheetDetials(string accessToken, string timesheetIDs, string expenseIDs)
+        public static  void UpdateTimeSheetDetails(string accessToken, string timesheetIDs, string expenseIDs)
         {
             AppException.Log("In QBTimeSheetManager.ChangUpdateClassListIdseServiceRateInGen.");
             var gencentralRequest = new QBRequest();
@@ -520,9 +520,9 @@ namespace DorvaVan.Biz.Mangers
         /// Returns the number of detail rows marked paid, or 0 if the call failed or nothing
         /// matched.
         /// </summary>
-        public static int UpdateTimeSheetDetialsAsPaid(string accessToken, bool individualTimeCards, bool independentContractor, bool unPaid, List<int> payperiodIds, List<string> SSNs, List<int> clientIDs, List<int> timesheetIDs, bool payAllCaregivers, bool recievedTimeCards)
+        public static int UpdateTimeSheetDetailsAsPaid(string accessToken, bool individualTimeCards, bool independentContractor, bool unPaid, List<int> payperiodIds, List<string> SSNs, List<int> clientIDs, List<int> timesheetIDs, bool payAllCaregivers, bool recievedTimeCards)
         {
-            AppException.Log("In QBTimeSheetManager.UpdateTimeSheetDetialsAsPaid.");
+            AppException.Log("In QBTimeSheetManager.UpdateTimeSheetDetailsAsPaid.");
             var gencentralRequest = new QBRequest();
             var gencentralResponse = new QBResponse();
 
@@ -545,7 +545,7 @@ namespace DorvaVan.Biz.Mangers
                 tsRequest.Action = "UpdateTsAsPaid";
                 InvokeSetQbTimeSheets(gencentralRequest.TimeSheetRequest, gencentralResponse);
             }
-            AppException.Log("Exit QBTimeSheetManager.UpdateTimeSheetDetialsAsPaid");
+            AppException.Log("Exit QBTimeSheetManager.UpdateTimeSheetDetailsAsPaid");
             if (gencentralResponse.QBTimeSheetResponse != null)
             {
                 return gencentralResponse.QBTimeSheetResponse.PaidTimesheetDetailsCount;

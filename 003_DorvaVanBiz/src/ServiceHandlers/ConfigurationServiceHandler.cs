@@ -54,7 +54,7 @@ namespace DorvaVan.Biz.ServiceHandlers
             }
             catch (Exception ex)
             {
-                HandleServiceInitalizeException(ex);
+                HandleServiceInitializeException(ex);
             }
         }
         #endregion
@@ -119,7 +119,7 @@ namespace DorvaVan.Biz.ServiceHandlers
         /// All the Service Operations Call will redirect to this function to handle the exception 
         /// </summary>
         /// <param name="ex"></param>
-        void HandleServiceInitalizeException(Exception ex)
+        void HandleServiceInitializeException(Exception ex)
         {
             // Uses the same steps as HandleOperationException, skipping Abort when no client was
             // created, and is reached only from Initialize.

@@ -52,7 +52,7 @@ namespace DorvaVan.Biz.ServiceHandlers
             }
             catch (Exception ex)
             {
-                HandleServiceInitalizeException(ex);
+                HandleServiceInitializeException(ex);
             }
         }
         #endregion
@@ -123,7 +123,7 @@ namespace DorvaVan.Biz.ServiceHandlers
         /// All the Service Operations Call will redirect to this function to handle the exception 
         /// </summary>
         /// <param name="ex"></param>
-        void HandleServiceInitalizeException(Exception ex)
+        void HandleServiceInitializeException(Exception ex)
         {
             // Reached only from Initialize, and keeps the same state as an operation failure.
             if (qbTSServiceClient != null)

@@ -53,7 +53,7 @@ namespace DorvaVan.Biz.ServiceHandlers
             }
             catch (Exception ex)
             {
-                HandleServiceInitalizeException(ex);
+                HandleServiceInitializeException(ex);
             }
         }
         #endregion
@@ -126,7 +126,7 @@ namespace DorvaVan.Biz.ServiceHandlers
         /// All the Service Operations Call will redirect to this function to handle the exception 
         /// </summary>
         /// <param name="ex"></param>
-        void HandleServiceInitalizeException(Exception ex)
+        void HandleServiceInitializeException(Exception ex)
         {
             // Used only when creating the client throws.
             if (qbImportServiceClient != null)

@@ -29,7 +29,7 @@ namespace DorvaVan
     public static class QuickBooksBase
     {
         #region Properties
-        public static bool IsAccounPopupCanceled = false;
+        public static bool IsAccountPopupCanceled = false;
         public static frmProgress InvoiceProgHandle;
         public static double? dblQBSrvRate = null;
         public static double? dblQBPayRate = null;
@@ -41,7 +41,7 @@ namespace DorvaVan
                 
                 // Index 0 of the QuickBooks Online connection details is the app id, index 1 the
                 // app name, and index 2 the app login.
-                return AppConfiguration.GetQBOEConnetionDetails().GetValue(0).ToString().Trim();
+                return AppConfiguration.GetQBOEConnectionDetails().GetValue(0).ToString().Trim();
                 
             }
         }
@@ -49,7 +49,7 @@ namespace DorvaVan
         {
             get
             {
-                return AppConfiguration.GetQBOEConnetionDetails().GetValue(1).ToString().Trim();
+                return AppConfiguration.GetQBOEConnectionDetails().GetValue(1).ToString().Trim();
                 
             }
         }
@@ -58,7 +58,7 @@ namespace DorvaVan
             get
             {
                 
-                return AppConfiguration.GetQBOEConnetionDetails().GetValue(2).ToString().Trim();
+                return AppConfiguration.GetQBOEConnectionDetails().GetValue(2).ToString().Trim();
                
             }
         }
@@ -947,7 +947,7 @@ namespace DorvaVan
                                 // When the account popup was cancelled, the Generations link is
                                 // not cleared. Only AddInvoiceServiceToQB sets this flag, so
                                 // AddServiceToQB's cancel does not affect it.
-                                if (IsAccounPopupCanceled == false)
+                                if (IsAccountPopupCanceled == false)
                                 {
                                     QBTimeSheetManager.ChangeServiceRateInGen(Tokens.AccessToken, svcList);
                                 }
@@ -1111,7 +1111,7 @@ namespace DorvaVan
 
                 // This flag is set once and never reset in this class. After one cancel, every
                 // later audit skips clearing the Generations link.
-                IsAccounPopupCanceled = true;
+                IsAccountPopupCanceled = true;
                 return false;
             }
 
@@ -1836,7 +1836,7 @@ namespace DorvaVan
                                             QuickBooksID = null,
                                             Description = QBInvAudit.Description
                                         });
-                                        if (IsAccounPopupCanceled == false)
+                                        if (IsAccountPopupCanceled == false)
                                         {
                                             QBTimeSheetManager.ChangeServiceRateInGen(Tokens.AccessToken, svcList);
                                         }
@@ -2806,7 +2806,7 @@ namespace DorvaVan
                         {
 
                             // The invoice add is used here. Cancelling its popup sets
-                            // IsAccounPopupCanceled for the rest of the run.
+                            // IsAccountPopupCanceled for the rest of the run.
                             if (!AddInvoiceServiceToQB(AuditServices[i].Description, Rate, sessionManager))
                             {
                                 List<ServicesDto> svcList = new List<ServicesDto>();
@@ -2815,7 +2815,7 @@ namespace DorvaVan
                                     QuickBooksID = null,
                                     Description = AuditServices[i].Description
                                 });
-                                if (IsAccounPopupCanceled == false)
+                                if (IsAccountPopupCanceled == false)
                                 {
                                     QBTimeSheetManager.ChangeServiceRateInGen(Tokens.AccessToken, svcList);
                                 }
@@ -3006,7 +3006,7 @@ namespace DorvaVan
                                         QuickBooksID = null,
                                         Description = QBInvAudit.Description
                                     });
-                                    if (IsAccounPopupCanceled == false)
+                                    if (IsAccountPopupCanceled == false)
                                     {
                                         QBTimeSheetManager.ChangeServiceRateInGen(Tokens.AccessToken, svcList);
                                     }

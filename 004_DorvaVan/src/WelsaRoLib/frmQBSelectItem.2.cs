@@ -586,7 +586,7 @@ namespace WelsaRoLib
                     // which skips the prompt.
                     if (qbPayorUserName == strQBClientAndPayorID)
                     {
-                        strExistingUserName = QBExportManager.GetClientPayorQuickBookmName(Tokens.AccessToken, strQbID, objSharedPayor.PayorId);
+                        strExistingUserName = QBExportManager.GetClientPayorQuickBooksName(Tokens.AccessToken, strQbID, objSharedPayor.PayorId);
                         if (strExistingUserName.Trim().Length == 0)
                             QBExportManager.UpdateClientPayorQBID(Tokens.AccessToken, strQbID, strItemId, strItemId2);
                         else
@@ -619,7 +619,7 @@ namespace WelsaRoLib
                             Utilities.writeLog("Confirmation message pop up area Ending, objMessage.DialogResult : " + frmAddPayor.DialogResult + "; QuickBooksBase.chkAddPayorConfirm : " + QuickBooksBase.chkAddPayorConfirm.ToString());
                             if (frmAddPayor.DialogResult == DialogResult.OK)
                             {
-                                strExistingUserName = QBExportManager.GetClientPayorQuickBookmName(Tokens.AccessToken, strQbID, objSharedPayor.PayorId);
+                                strExistingUserName = QBExportManager.GetClientPayorQuickBooksName(Tokens.AccessToken, strQbID, objSharedPayor.PayorId);
                                 if (strExistingUserName.Trim().Length == 0)
                                     QBExportManager.UpdateClientPayorQBID(Tokens.AccessToken, strQbID, strItemId, strItemId2);
                                 else

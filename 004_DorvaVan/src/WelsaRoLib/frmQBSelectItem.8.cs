@@ -834,7 +834,7 @@ namespace WelsaRoLib
                     base.WndProc(ref m);
             }
 
-        private void SemiTransperent_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        private void SemiTransparent_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             
             // Painting a 50 percent hatch in the TransparencyKey colour makes every other pixel

@@ -77,7 +77,7 @@ namespace WelsaRoLib
             CompanyConfig = QBExportManager.GetConfigurations(DorvaVan.Tokens.AccessToken);
 
             windowControl1.SetControlButtons(false, true, true);
-            windowControl1.SetPageTiltle("Select QuickBooks Record to Link");
+            windowControl1.SetPageTitle("Select QuickBooks Record to Link");
 
             if (CompanyConfig != null)
             {

@@ -22,7 +22,7 @@ namespace DorvaVan.Common.Configurations
             return GetFlag("ConsumeWCF");
         }
 
-        public static string GetCunnectionURL()
+        public static string GetConnectionURL()
         {
             return Get("ConnectionURL");
         }
@@ -33,7 +33,7 @@ namespace DorvaVan.Common.Configurations
         }
 
         /// <summary>The QuickBooks Online connector's AppID, AppName and AppLogin, comma separated.</summary>
-        public static string[] GetQBOEConnetionDetails()
+        public static string[] GetQBOEConnectionDetails()
         {
             string[] parts = (Get("QBOEConnectionDetails") + ",,").Split(',');
             return new[] { parts[0], parts[1], parts[2] };

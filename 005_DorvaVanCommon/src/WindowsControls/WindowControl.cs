@@ -54,7 +54,7 @@ namespace DorvaVan.WindowsControls
             Controls.Add(btnClose);
         }
 
-        public void SetPageTiltle(string title)
+        public void SetPageTitle(string title)
         {
             lblTitle.Text = title;
         }

@@ -183,7 +183,7 @@ namespace DorvaVan.Tests.Invoices
             IList<Invoice> invoices = new List<Invoice> { new Invoice { timesheets = new List<tmpQBInvJobDto> {
                 Shift("Personal Care", "Anna Reyes", 8, 4), Shift("Personal Care", "David Cho", 13, 2), Shift("Personal Care", "Anna Reyes", 16, 1, 1.5m) } } };
             var args = new object[] { invoices, form.Field<frmProgress>("objFrmProgress"), false, "(12/30/2024-12/31/2024)" };
-            form.Call("AddInvoiceDescrition", args);
+            form.Call("AddInvoiceDescription", args);
             return ((IList<Invoice>)args[0]).Single().InvoiceLineItem;
         }
 
@@ -208,7 +208,7 @@ namespace DorvaVan.Tests.Invoices
             var args = new object[] { new List<Invoice> { new Invoice { timesheets = shifts.ToList() } }, form.Field<frmProgress>("objFrmProgress"), false, "(12/30/2024-12/31/2024)" };
             var showBox = Utilities.ShowBox;
             Utilities.ShowBox = (msg, caption, buttons, icon, button) => throw new InvalidOperationException(msg);
-            try { form.Call("AddInvoiceDescrition", args); }
+            try { form.Call("AddInvoiceDescription", args); }
             finally { Utilities.ShowBox = showBox; }
             return ((IList<Invoice>)args[0]).Single().InvoiceLineItem;
         }
@@ -257,7 +257,7 @@ namespace DorvaVan.Tests.Invoices
             Assert.Equal(new[] { "Personal Care/2", "Homemaker/1" }, ((IList<Invoice>)args[0]).Select(i => i.timesheets[0].Description + "/" + i.timesheets.Count));
             Assert.All((IList<Invoice>)args[0], i => Assert.Equal("Q1", i.clientQBID));
             args = new object[] { one(), null };
-            form.Call("SpiltByServiceandCaregiver", args);
+            form.Call("SplitByServiceAndCaregiver", args);
             Assert.Equal(new[] { "Personal Care Anna Reyes", "Homemaker Anna Reyes", "Personal Care David Cho" },
                 ((IList<Invoice>)args[0]).Select(i => i.timesheets.Single().Description + " " + i.timesheets.Single().Employee));
         }

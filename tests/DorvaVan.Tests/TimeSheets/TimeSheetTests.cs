@@ -221,7 +221,7 @@ namespace DorvaVan.Tests.TimeSheets
             Assert.Equal(new object[] { "Olsen, Margaret", "Anna Reyes", "Hourly Regular Holiday ", "Personal Care Holiday " }, failed.ItemArray.Take(4).ToArray());
             Assert.StartsWith("Status: Code = 3140", (string)failed["QbException"]);
             Assert.Throws<ConstraintException>(() => errors.Rows.Add(failed.ItemArray));
-            var listed = (List<QBTsheetXferErrorDto>)Call("CovertQbErrorTableToList", errors);
+            var listed = (List<QBTsheetXferErrorDto>)Call("ConvertQbErrorTableToList", errors);
             Assert.Equal("Anna Reyes/Hourly Regular Holiday ", listed.Single().Caregivername + "/" + listed.Single().PayrollItem);
         }
 

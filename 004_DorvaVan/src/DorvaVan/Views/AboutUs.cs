@@ -22,7 +22,7 @@ namespace DorvaVan.Views
         {
             InitializeComponent();
             windowControl1.SetControlButtons(false, false, true);
-            this.windowControl1.SetPageTiltle("About Us");
+            this.windowControl1.SetPageTitle("About Us");
             SetFont();
             // Must follow SetFont: it keeps whatever family SetFont left on the label, then
             // applies this size and bold style last.

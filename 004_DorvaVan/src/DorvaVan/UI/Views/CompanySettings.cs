@@ -66,7 +66,7 @@ namespace DorvaVan.UI.Views
             SetFont();
 
             //set title name
-            windowControl1.SetPageTiltle("Company Settings");
+            windowControl1.SetPageTitle("Company Settings");
 
         }
 
@@ -75,7 +75,7 @@ namespace DorvaVan.UI.Views
             get { return configurations; }
             // Every assignment repaints all controls from the new object, including the one made
             // at the end of UpdateConfig.
-            set { configurations = value; SetControlls(); }
+            set { configurations = value; SetControls(); }
         }
 
         public bool ExceptionOnSave
@@ -283,7 +283,7 @@ namespace DorvaVan.UI.Views
 
         /// <summary>
         /// The button-to-code mapping is not in button order: 1→1, 2→4, 3→3, 4→5, 5→2, 6 to 9 keep
-        /// their number. It must stay the inverse of the switch in SetControlls, or a saved choice
+        /// their number. It must stay the inverse of the switch in SetControls, or a saved choice
         /// reloads onto the wrong button.
         /// </summary>
         private void rdoLineItem_CheckedChanged(object sender, EventArgs e)
@@ -475,7 +475,7 @@ namespace DorvaVan.UI.Views
         /// <summary>
         /// Builds a new AdminOptionsDto from the controls instead of editing the loaded one, so any
         /// field not set here keeps the DTO's default. Assigning Configurations at the end replaces
-        /// the loaded object and re-runs SetControlls.
+        /// the loaded object and re-runs SetControls.
         /// </summary>
         private void UpdateConfig()
         {
@@ -514,7 +514,7 @@ namespace DorvaVan.UI.Views
 
             // Anything other than the desktop button being checked counts as online.
             configObj.IsQBOE = (rdoQBDeskTop.Checked ? false : true);
-            // 0 = "FirstName LastName", 1 = "LastName FirstName"; SetControlls reads it back the
+            // 0 = "FirstName LastName", 1 = "LastName FirstName"; SetControls reads it back the
             // same way.
             configObj.QBVendorName = Convert.ToInt32(rdoFirstLast.Checked ? 0 : 1);
             try
@@ -576,7 +576,7 @@ namespace DorvaVan.UI.Views
             ((CompanySettingsController)Controller).SaveConfigurations();
         }
 
-        private void SetControlls()
+        private void SetControls()
         {
             if (Configurations != null)
             {
@@ -793,7 +793,7 @@ namespace DorvaVan.UI.Views
         }
 
 
-        private void SemiTransperent_Paint(object sender, PaintEventArgs e)
+        private void SemiTransparent_Paint(object sender, PaintEventArgs e)
         {
             HatchBrush hatch = new HatchBrush(System.Drawing.Drawing2D.HatchStyle.Percent50, this.TransparencyKey);
             e.Graphics.FillRectangle(hatch, this.DisplayRectangle);

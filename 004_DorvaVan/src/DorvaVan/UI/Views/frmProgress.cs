@@ -27,7 +27,7 @@ namespace DorvaVan.UI.Views
             TopMost = true;
         }
 
-        public void SetTittle(string title)
+        public void SetTitle(string title)
         {
             lblTitle.Text = title;
             lblTitle.Update();

@@ -25,7 +25,7 @@ namespace DorvaVan.UI.Views
     {
         #region private methods
 
-        private ArrayList GetConfilctClients(Interop.QBFC13.IMsgSetRequest requestMessageSet, Interop.QBFC13.IResponseList responseList, Hashtable clientWithQBRequest, ArrayList conflictClients)
+        private ArrayList GetConflictClients(Interop.QBFC13.IMsgSetRequest requestMessageSet, Interop.QBFC13.IResponseList responseList, Hashtable clientWithQBRequest, ArrayList conflictClients)
         {
             var count = responseList.Count;
             try
@@ -328,7 +328,7 @@ namespace DorvaVan.UI.Views
             }
         }
 
-        public void CreateCustomerFullnameByQBClienTPayorID(IList<tmpQBInvJobDto> ClientsList, Interop.QBFC13.QBSessionManager sm)
+        public void CreateCustomerFullnameByQBClientPayorID(IList<tmpQBInvJobDto> ClientsList, Interop.QBFC13.QBSessionManager sm)
         {
             string strClientID = "";
             colQBCustJobs.Clear();
@@ -434,7 +434,7 @@ namespace DorvaVan.UI.Views
             return list;
         }
 
-        public void CreateCustomerFullnameByQBClienTPayorID(ref IList<tmpQBInvJobDto> ClientsList,
+        public void CreateCustomerFullnameByQBClientPayorID(ref IList<tmpQBInvJobDto> ClientsList,
             Interop.QBFC13.QBSessionManager sm)
         {
             string strClientID = "";
@@ -576,7 +576,7 @@ namespace DorvaVan.UI.Views
             if (!handledMessage)
                 base.WndProc(ref m);
         }
-        private void SemiTransperent_Paint(object sender, PaintEventArgs e)
+        private void SemiTransparent_Paint(object sender, PaintEventArgs e)
         {
             System.Drawing.Drawing2D.HatchBrush brush = new HatchBrush(HatchStyle.Percent50, this.TransparencyKey);
             e.Graphics.FillRectangle(brush, DisplayRectangle);
@@ -746,7 +746,7 @@ namespace DorvaVan.UI.Views
             }
         }
 
-        private void SetSeletcedRows()
+        private void SetSelectedRows()
         {
             try
             {

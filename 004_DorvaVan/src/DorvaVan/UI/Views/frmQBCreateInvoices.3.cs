@@ -105,11 +105,11 @@ namespace DorvaVan.UI.Views
 
             // Everything after this depends on reaching the configured service URL. With no
             // connection the handler only resets the cursor and logs the exit.
-            if (Utilities.CheckNetConnection(AppConfiguration.GetCunnectionURL()))
+            if (Utilities.CheckNetConnection(AppConfiguration.GetConnectionURL()))
             {
 
 
-                SetInitalProperties();
+                SetInitialProperties();
                 InvDescrXfer cboInvXferOption = GetInvXferOption();
                 // Timesheet notes can only go on line items when the transfer option is a detail
                 // option that keeps one line per service or date. Summary options merge lines, so
@@ -272,7 +272,7 @@ namespace DorvaVan.UI.Views
                 // ValidatedAndFilteredInvoice is still null at this point, so Maximum starts at 0.
                 // It is set properly after ValidateInvoice.
                 objFrmProgress.pgbStatus.Maximum = ValidatedAndFilteredInvoice == null ? 0 : ValidatedAndFilteredInvoice.Count();
-                objFrmProgress.SetTittle(string.Empty);
+                objFrmProgress.SetTitle(string.Empty);
 
                 // The transfer code in QuickBooksBase reports progress through this form, so it
                 // must be set before any transfer call.

@@ -215,7 +215,7 @@ namespace DorvaVan.UI.Views
                 }
                 );
 
-            CreateCustomerFullnameByQBClienTPayorID(ref allDataTransferObject, sessionManager);
+            CreateCustomerFullnameByQBClientPayorID(ref allDataTransferObject, sessionManager);
 
 
             IList<Invoice> batch = new List<Invoice>();
@@ -421,10 +421,10 @@ namespace DorvaVan.UI.Views
             }
             if (uChkInvoiceByServiceandcaregiver.Checked)
             {
-                SpiltByServiceandCaregiver(ref Invoices, QbCustomerList);
+                SplitByServiceAndCaregiver(ref Invoices, QbCustomerList);
             }
 
-            AddInvoiceDescrition(ref Invoices, ref objFrmProgress, bRemoveTime, strDateRange);
+            AddInvoiceDescription(ref Invoices, ref objFrmProgress, bRemoveTime, strDateRange);
 
             // The returned list holds ClientIDs the caller will not mark as billed.
             clientQuickBookIdArrayList = TransferInvoices(Invoices, ref objFrmProgress,

@@ -97,7 +97,7 @@ namespace DorvaVan.UI.Views
                 if (currInvoice.timesheets != null && currInvoice.timesheets.Count != 0)
                 {
                     // htClient holds only the current invoice's first client under key 0, for
-                    // GetConfilctClients to read. It is cleared at the end of each pass, and
+                    // GetConflictClients to read. It is cleared at the end of each pass, and
                     // without that clear the next Add with key 0 would throw.
                     htClient.Add(0, currInvoice.timesheets[0].ClientID);
                 }
@@ -325,7 +325,7 @@ namespace DorvaVan.UI.Views
                         // failures do not stop the batch.
                         requestMessageSet.ClearRequests();
                         requestMessageSet.Attributes.OnError = ENRqOnError.roeContinue;
-                        Conflicts = GetConfilctClients(requestMessageSet, list, htClient, Conflicts);
+                        Conflicts = GetConflictClients(requestMessageSet, list, htClient, Conflicts);
                     }
                     catch (Exception ex)
                     {
@@ -368,7 +368,7 @@ namespace DorvaVan.UI.Views
 
 
             bool useClasses = false;
-            bool isPofM = false;
+            bool isPeaceOfMind = false;
             bool IsCanada = false;
 
             List<string> payors = new List<string>();
@@ -376,7 +376,7 @@ namespace DorvaVan.UI.Views
             {
 
                 useClasses = _invoice.useClasses;
-                isPofM = _invoice.isPeaseOfMind;
+                isPeaceOfMind = _invoice.isPeaseOfMind;
                 IsCanada = _invoice.canada;
                 foreach (var timesheet in _invoice.timesheets)
                 {
@@ -393,7 +393,7 @@ namespace DorvaVan.UI.Views
             {
                 Invoice temp_inv = new Invoice();
                 temp_inv.useClasses = useClasses;
-                temp_inv.isPeaseOfMind = isPofM;
+                temp_inv.isPeaseOfMind = isPeaceOfMind;
                 temp_inv.canada = IsCanada;
                 temp_inv.payorName = payor;
                 // Matching is by exact name, so two clients with the same fallback name share an
@@ -413,12 +413,12 @@ namespace DorvaVan.UI.Views
             List<string> Service = new List<string>();
             IList<Invoice> SplitInvoices = new List<Invoice>();
             bool splitByClassTracking = false;
-            bool isPofM = false;
+            bool isPeaceOfMind = false;
             bool IsCanada = false;
             foreach (Invoice inv in Invoices)
             {
                 splitByClassTracking = inv.useClasses;
-                isPofM = inv.isPeaseOfMind;
+                isPeaceOfMind = inv.isPeaseOfMind;
                 IsCanada = inv.canada;
                 // Distinct keeps first-seen order, so the split invoices follow the order in which
                 // services first appear.
@@ -434,7 +434,7 @@ namespace DorvaVan.UI.Views
                     temp_inv.timesheets = inv2.timesheets.Where(a => a.Description == Service[i]).ToList();
                     temp_inv.className = inv2.className;
                     temp_inv.useClasses = splitByClassTracking;
-                    temp_inv.isPeaseOfMind = isPofM;
+                    temp_inv.isPeaseOfMind = isPeaceOfMind;
                     temp_inv.canada = IsCanada;
                     temp_inv.payorName = inv2.payorName;
                     SplitInvoices.Add(temp_inv);
@@ -447,17 +447,17 @@ namespace DorvaVan.UI.Views
         /// Like SplitByService, but with one invoice per distinct Description and Employee pair.
         /// The first timesheet of each group stands for that pair's keys in the filter.
         /// </summary>
-        private void SpiltByServiceandCaregiver(ref IList<Invoice> Invoices, ICustomerRetList QbCustomerList)
+        private void SplitByServiceAndCaregiver(ref IList<Invoice> Invoices, ICustomerRetList QbCustomerList)
         {
             IList<tmpQBInvJobDto> ServiceandCaregiver = new List<tmpQBInvJobDto>();
             IList<Invoice> SplitInvoices = new List<Invoice>();
             bool splitByClassTracking = false;
-            bool isPofM = false;
+            bool isPeaceOfMind = false;
             bool IsCanada = false;
             foreach (Invoice inv in Invoices)
             {
                 splitByClassTracking = inv.useClasses;
-                isPofM = inv.isPeaseOfMind;
+                isPeaceOfMind = inv.isPeaseOfMind;
                 IsCanada = inv.canada;
                 ServiceandCaregiver = inv.timesheets.GroupBy(obj => new { obj.Description, obj.Employee }).Select(x => x.FirstOrDefault()).ToList();
                 Invoice inv2 = inv;
@@ -471,7 +471,7 @@ namespace DorvaVan.UI.Views
                     temp_inv.timesheets = inv2.timesheets.Where(a => a.Description == ServiceandCaregiver[i].Description && a.Employee == ServiceandCaregiver[i].Employee).ToList();
                     temp_inv.className = inv2.className;
                     temp_inv.useClasses = splitByClassTracking;
-                    temp_inv.isPeaseOfMind = isPofM;
+                    temp_inv.isPeaseOfMind = isPeaceOfMind;
                     temp_inv.canada = IsCanada;
                     temp_inv.payorName = inv2.payorName;
                     SplitInvoices.Add(temp_inv);

@@ -20,7 +20,7 @@ namespace DorvaVan.UI.Views
         /// so invoices already handled keep their new lines and later ones keep whatever they had.
         /// The error is shown and logged, not rethrown.
         /// </summary>
-        private void AddInvoiceDescrition(ref IList<Invoice> Invoices, ref frmProgress objFrmProgress, bool? bRemoveTime, string strDateRange)
+        private void AddInvoiceDescription(ref IList<Invoice> Invoices, ref frmProgress objFrmProgress, bool? bRemoveTime, string strDateRange)
         {
             // Threshold for a holiday modifier: only a Modifier above 1 counts as a premium rate.
             int hr = 1;
@@ -409,7 +409,7 @@ namespace DorvaVan.UI.Views
                         objFrmProgress.Text = "Creating Invoices for " + job.qbFullname;
                         lineItem.serviceName = job.Description;
                         // Here the holiday suffix depends on HolPayfactor, not Modifier as in
-                        // AddInvoiceDescrition.
+                        // AddInvoiceDescription.
                         if (string.Compare(job.Type, "Service", true) == 0) if ((((job.HolPayfactor == null) ? 0 : job.HolPayfactor.Value) > 1)) lineItem.serviceName += " Holiday";
                         lineItem.qty = hours;
                         // Service rows bill at PriceRate and others at Cost, whatever the transfer

@@ -321,7 +321,7 @@ namespace DorvaVan.UI.Views
             // gets at most one message of each kind.
             foreach (var client in ClientsToAudit)
             {
-                objFrmProgress.SetTittle(client.ClientName);
+                objFrmProgress.SetTitle(client.ClientName);
                 if ((client.QuickbooksId == null) || (client.QuickbooksId == ""))
                 {
 

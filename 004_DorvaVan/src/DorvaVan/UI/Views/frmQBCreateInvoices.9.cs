@@ -720,7 +720,7 @@ namespace DorvaVan.UI.Views
 
                             // Conflict lookup uses customerHash to add the ClientIDs of failed
                             // estimates to errorCustList.
-                            errorCustList = GetConfilctClients(requestSet, responseList, customerHash, errorCustList);
+                            errorCustList = GetConflictClients(requestSet, responseList, customerHash, errorCustList);
                         }
                         clientsToUpdate.Add(result.ClientID ?? 0);
 
@@ -1009,7 +1009,7 @@ namespace DorvaVan.UI.Views
 
                         requestSet.ClearRequests();
                         requestSet.Attributes.OnError = ENRqOnError.roeContinue;
-                        errorCustList = GetConfilctClients(requestSet, responseList, customerHash, errorCustList);
+                        errorCustList = GetConflictClients(requestSet, responseList, customerHash, errorCustList);
                     }
                     clientsToUpdate.Add(result.ClientID ?? 0);
 

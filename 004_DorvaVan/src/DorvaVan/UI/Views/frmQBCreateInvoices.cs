@@ -32,7 +32,7 @@ namespace DorvaVan.UI.Views
             // InitializeComponent has created the controls.
             InitializeComponent();
             Program.QBForms.Add(this);
-            windowControl1.SetPageTiltle("Transfer Invoices To QuickBooks");
+            windowControl1.SetPageTitle("Transfer Invoices To QuickBooks");
             uChkToBePrinted.Checked = true;
             // Preferred delivery starts disabled; nothing in this constructor enables it.
             uChkPreferredDelivery.Enabled = false;
@@ -144,7 +144,7 @@ namespace DorvaVan.UI.Views
 
         /// <summary>
         /// The order of steps matters here. LoadInitialData fills the lists first, then
-        /// SetInitalProperties fetches CompanyConfig, and only then can isQBOE be read from it.
+        /// SetInitialProperties fetches CompanyConfig, and only then can isQBOE be read from it.
         /// </summary>
         private void frmQbCreateInvoices_Load(object sender, EventArgs e)
         {
@@ -156,7 +156,7 @@ namespace DorvaVan.UI.Views
                 objFrmProgress.pgbStatus.Step = 1;
 
                 LoadInitialData();
-                SetInitalProperties();
+                SetInitialProperties();
                 // When the configuration could not be loaded, isQBOE stays false and the desktop
                 // QuickBooks path is taken.
                 if (CompanyConfig != null)
@@ -246,7 +246,7 @@ namespace DorvaVan.UI.Views
         /// a null configuration or any other value selects US and hides it. If fetching throws, the
         /// error is logged and neither QbLocal nor the HST checkbox is changed.
         /// </summary>
-        void SetInitalProperties()
+        void SetInitialProperties()
         {
             try
             {
@@ -265,7 +265,7 @@ namespace DorvaVan.UI.Views
             }
             catch (Exception e)
             {
-                Utilities.writeLog("SetInitalProperties() :" + e.Message);
+                Utilities.writeLog("SetInitialProperties() :" + e.Message);
                 Utilities.writeException(e, Tokens.AgencyID, Tokens.UserName);
             }
         }
@@ -638,7 +638,7 @@ namespace DorvaVan.UI.Views
 
         /// <summary>
         /// GetSelectedClientsList runs before the grid is rebound and before the bLoaded check, and
-        /// SetSeletcedRows runs after rebinding. Keep this order around BindClientGrid.
+        /// SetSelectedRows runs after rebinding. Keep this order around BindClientGrid.
         /// </summary>
         private void BindClients(Char? clientStatus)
         {
@@ -665,7 +665,7 @@ namespace DorvaVan.UI.Views
             }
             BindClientGrid(ClientList);
             Utilities.writeLog("Exit BindClients()");
-            SetSeletcedRows();
+            SetSelectedRows();
         }
 
         private void ubtnSelectAll_MouseHover(object sender, EventArgs e)

@@ -554,10 +554,10 @@ namespace DorvaVan.UI.Views
 		/// The timesheet audit adds pay codes to the same count. For example, 10 + 20 + 4 + 5 + 2
 		/// gives 41.
 		/// </summary>
-		int getAuditTsheetProgMax(int auditClients, int auditCaregievers, int auditPayCodes, int auditServiceItems, int auditServiceHolidays)
+		int getAuditTsheetProgMax(int auditClients, int auditCaregivers, int auditPayCodes, int auditServiceItems, int auditServiceHolidays)
 		{
 			int tclients = auditClients;
-			int tcaregivers = auditCaregievers;
+			int tcaregivers = auditCaregivers;
 			int tpaycodes = auditPayCodes;
 			int titems = auditServiceItems;
 			int tholidays = auditServiceHolidays;

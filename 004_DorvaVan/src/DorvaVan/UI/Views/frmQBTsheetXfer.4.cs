@@ -98,7 +98,7 @@ namespace DorvaVan.UI.Views
                     // in this run.
                     DateTime txnDateForService = udtDueDate.DateTime;
                     objQbCreateBillsProcResultDtoList = DorvaVan.Biz.Mangers.QBTimeSheetManager.GetCreateBills(Tokens.AccessToken, uchkIndividualTimesheets.Checked, uchkUnpaidTS.Checked, payPeriodIDs,
-                        SSNs, clientID, payAllTimesheets, uchkRecdTimeshhets.Checked, ref holidays, classFilter);
+                        SSNs, clientID, payAllTimesheets, uchkRecdTimesheets.Checked, ref holidays, classFilter);
 
                     // No rows means nothing to bill. The method returns without a message and
                     // without showing progress.
@@ -1421,7 +1421,7 @@ namespace DorvaVan.UI.Views
                         // The timesheets of all successful bills are marked in one call after
                         // every bill has been sent. If an error stops the run earlier, the catch
                         // below marks those of the bills already sent.
-                        DorvaVan.Biz.Mangers.QBTimeSheetManager.UpdateTimeSheetDetials(Tokens.AccessToken, strTSToBeLocked, strTSToBeUnLocked);
+                        DorvaVan.Biz.Mangers.QBTimeSheetManager.UpdateTimeSheetDetails(Tokens.AccessToken, strTSToBeLocked, strTSToBeUnLocked);
                         timesheetsMarked = true;
                     }
                     Common.Utilities.writeLog("Exit frmQbBTsheetXfer.payVendors: Updating Timesheet. Line 4017");
@@ -1435,7 +1435,7 @@ namespace DorvaVan.UI.Views
                         byte[] data = null;
                         Cursor.Current = Cursors.WaitCursor;
 
-                        TsheetXferError = CovertQbErrorTableToList(tblQbError);
+                        TsheetXferError = ConvertQbErrorTableToList(tblQbError);
 
                         DorvaVan.Biz.Mangers.QBTimeSheetManager.GetQBErrorReport(Tokens.AccessToken, TsheetXferError, ref data, strStartDate, strEndDate);
                         if (data != null)
@@ -1455,7 +1455,7 @@ namespace DorvaVan.UI.Views
                 {
                     try
                     {
-                        DorvaVan.Biz.Mangers.QBTimeSheetManager.UpdateTimeSheetDetials(Tokens.AccessToken, tsIDToBeMarkedAsLocked.ToString(), tsIDToBeMarkedUnLocked.ToString());
+                        DorvaVan.Biz.Mangers.QBTimeSheetManager.UpdateTimeSheetDetails(Tokens.AccessToken, tsIDToBeMarkedAsLocked.ToString(), tsIDToBeMarkedUnLocked.ToString());
                     }
                     catch (Exception markEx)
                     {

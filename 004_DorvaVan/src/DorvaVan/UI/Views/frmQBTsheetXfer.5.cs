@@ -108,7 +108,7 @@ namespace DorvaVan.UI.Views
 
             tsDetails = QBTimeSheetManager.GetTimeSheetDetailsToXfer(Tokens.AccessToken,uchkIndividualTimesheets.Checked, uchkUnpaidTS.Checked,
                                                                 PayPeriodId, SocialSecNum,
-                                                              vCid, epayAll, uchkRecdTimeshhets.Checked, bVendor, classFilter);
+                                                              vCid, epayAll, uchkRecdTimesheets.Checked, bVendor, classFilter);
 
 
             // A null result ends the session and returns early. An empty array instead runs
@@ -278,7 +278,7 @@ namespace DorvaVan.UI.Views
             {
                 // Entries QuickBooks already accepted are marked, so a rerun does not send them again.
                 if (AuditIdList.Count > 0)
-                    QBTimeSheetManager.UpdateTimeSheetDetialsAsPaid(Tokens.AccessToken, uchkIndividualTimesheets.Checked, bVendor, uchkUnpaidTS.Checked, PayPeriodId, SocialSecNum, vCid, AuditIdList, epayAll, uchkRecdTimeshhets.Checked);
+                    QBTimeSheetManager.UpdateTimeSheetDetailsAsPaid(Tokens.AccessToken, uchkIndividualTimesheets.Checked, bVendor, uchkUnpaidTS.Checked, PayPeriodId, SocialSecNum, vCid, AuditIdList, epayAll, uchkRecdTimesheets.Checked);
                 throw;
             }
 
@@ -291,7 +291,7 @@ namespace DorvaVan.UI.Views
             if (AuditIdList!=null && AuditIdList.Count>0)
             {
                 objFrmProgress.Text = "Transferring Batch to QuickBooks - wait...";
-                numOfTsMarkedAsPaid = QBTimeSheetManager.UpdateTimeSheetDetialsAsPaid(Tokens.AccessToken,uchkIndividualTimesheets.Checked, bVendor, uchkUnpaidTS.Checked, PayPeriodId, SocialSecNum, vCid, AuditIdList, epayAll, uchkRecdTimeshhets.Checked);
+                numOfTsMarkedAsPaid = QBTimeSheetManager.UpdateTimeSheetDetailsAsPaid(Tokens.AccessToken,uchkIndividualTimesheets.Checked, bVendor, uchkUnpaidTS.Checked, PayPeriodId, SocialSecNum, vCid, AuditIdList, epayAll, uchkRecdTimesheets.Checked);
                 objFrmProgress.Hide();
                 objFrmProgress.Text = "Updating status to paid...";
             }
@@ -307,7 +307,7 @@ namespace DorvaVan.UI.Views
                 byte[] file = null;
 
                 Cursor.Current = Cursors.WaitCursor;
-                TsheetXferError = CovertQbErrorTableToList(tblQbError);
+                TsheetXferError = ConvertQbErrorTableToList(tblQbError);
                    QBTimeSheetManager.GetQBErrorReport(Tokens.AccessToken, TsheetXferError, ref file, strStartDate, strEndDate);
 
                    if (file != null)
@@ -535,7 +535,7 @@ namespace DorvaVan.UI.Views
         {
         }
 
-        private List<QBTsheetXferErrorDto> CovertQbErrorTableToList(DataTable dtError)
+        private List<QBTsheetXferErrorDto> ConvertQbErrorTableToList(DataTable dtError)
         {
             List<QBTsheetXferErrorDto> lstTsheetXferError = new List<QBTsheetXferErrorDto>();
             QBTsheetXferErrorDto qbTsheetXferError = null;
@@ -568,7 +568,7 @@ namespace DorvaVan.UI.Views
 
         }
 
-        private void SetInitalProperties()
+        private void SetInitialProperties()
         {
 
             QbLocal = QBExportManager.GetLocalization(Tokens.AccessToken);
@@ -807,7 +807,7 @@ namespace DorvaVan.UI.Views
         }
 
 
-        private void SemiTransperent_Paint(object sender, PaintEventArgs e)
+        private void SemiTransparent_Paint(object sender, PaintEventArgs e)
         {
             // A 50% hatch in TransparencyKey makes every other pixel see-through.
             System.Drawing.Drawing2D.HatchBrush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Percent50, this.TransparencyKey);

@@ -23,7 +23,7 @@ namespace DorvaVan.UI.Views
             this.rdoEmployee = new System.Windows.Forms.RadioButton();
             this.rdoVendors = new System.Windows.Forms.RadioButton();
             this.ugrpbxchkoptions = new Infragistics.Win.Misc.UltraGroupBox();
-            this.uchkRecdTimeshhets = new System.Windows.Forms.CheckBox();
+            this.uchkRecdTimesheets = new System.Windows.Forms.CheckBox();
             this.uchkUnpaidTS = new System.Windows.Forms.CheckBox();
             this.uchkIndividualTimesheets = new System.Windows.Forms.CheckBox();
             this.uchkAuditing = new System.Windows.Forms.CheckBox();
@@ -203,7 +203,7 @@ namespace DorvaVan.UI.Views
             // 
             // ugrpbxchkoptions
             // 
-            this.ugrpbxchkoptions.Controls.Add(this.uchkRecdTimeshhets);
+            this.ugrpbxchkoptions.Controls.Add(this.uchkRecdTimesheets);
             this.ugrpbxchkoptions.Controls.Add(this.uchkUnpaidTS);
             this.ugrpbxchkoptions.Controls.Add(this.uchkIndividualTimesheets);
             this.ugrpbxchkoptions.Controls.Add(this.uchkAuditing);
@@ -215,15 +215,15 @@ namespace DorvaVan.UI.Views
             this.ugrpbxchkoptions.Text = "Options";
             this.ugrpbxchkoptions.Click += new System.EventHandler(this.ugrpbxchkoptions_Click);
             // 
-            // uchkRecdTimeshhets
+            // uchkRecdTimesheets
             // 
-            this.uchkRecdTimeshhets.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uchkRecdTimeshhets.Location = new System.Drawing.Point(15, 22);
-            this.uchkRecdTimeshhets.Name = "uchkRecdTimeshhets";
-            this.uchkRecdTimeshhets.Size = new System.Drawing.Size(260, 24);
-            this.uchkRecdTimeshhets.TabIndex = 0;
-            this.uchkRecdTimeshhets.Text = "Received timesheets only";
-            this.uchkRecdTimeshhets.CheckedChanged += new System.EventHandler(this.uchkRecdTimeshhets_CheckedChanged);
+            this.uchkRecdTimesheets.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.uchkRecdTimesheets.Location = new System.Drawing.Point(15, 22);
+            this.uchkRecdTimesheets.Name = "uchkRecdTimesheets";
+            this.uchkRecdTimesheets.Size = new System.Drawing.Size(260, 24);
+            this.uchkRecdTimesheets.TabIndex = 0;
+            this.uchkRecdTimesheets.Text = "Received timesheets only";
+            this.uchkRecdTimesheets.CheckedChanged += new System.EventHandler(this.uchkRecdTimeshhets_CheckedChanged);
             // 
             // uchkUnpaidTS
             // 
@@ -386,7 +386,7 @@ namespace DorvaVan.UI.Views
         private System.Windows.Forms.GroupBox grpCaregiverType;
         private System.Windows.Forms.RadioButton rdoEmployee;
         private System.Windows.Forms.RadioButton rdoVendors;
-        private System.Windows.Forms.CheckBox uchkRecdTimeshhets;
+        private System.Windows.Forms.CheckBox uchkRecdTimesheets;
         private System.Windows.Forms.CheckBox uchkUnpaidTS;
         private System.Windows.Forms.CheckBox uchkIndividualTimesheets;
         private System.Windows.Forms.CheckBox uchkAuditing;

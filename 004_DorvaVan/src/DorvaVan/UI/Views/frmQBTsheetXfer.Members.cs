@@ -47,7 +47,7 @@ namespace DorvaVan.UI.Views
         public frmQBTsheetXfer()
         {
             InitializeComponent();
-            windowControl1.SetPageTiltle("Transfer Timesheets To QuickBooks");
+            windowControl1.SetPageTitle("Transfer Timesheets To QuickBooks");
             AcceptButton = btnTransfer;
             SetFont();
         }
@@ -59,7 +59,7 @@ namespace DorvaVan.UI.Views
                 Cursor.Current = Cursors.WaitCursor;
                 objFrmProgress.pgbStatus.Style = Infragistics.Win.UltraWinProgressBar.ProgressBarStyle.Continuous;
                 objFrmProgress.pgbStatus.Step = 1;
-                SetInitalProperties();
+                SetInitialProperties();
                 isQBOE = CompanyConfig != null && (CompanyConfig.IsQBOE ?? false);
                 if (isQBOE)
                     DisableUnsupportedQBOEItems();
@@ -133,7 +133,7 @@ namespace DorvaVan.UI.Views
                 classFilter = (ucboClassFilter.Value ?? string.Empty).ToString();
                 List<int> payPeriods = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", new List<int>());
                 ugEmployees.DataSource = QBTimeSheetManager.GetTimeSheetDetails(Tokens.AccessToken, payPeriods.ToArray(), rdoVendors.Checked,
-                    !uchkRecdTimeshhets.Checked, uchkUnpaidTS.Checked, classFilter);
+                    !uchkRecdTimesheets.Checked, uchkUnpaidTS.Checked, classFilter);
                 ShowColumns(ugEmployees, "Caregiver", "Client", "Hours");
                 uchSelectAll.Checked = false;
             }

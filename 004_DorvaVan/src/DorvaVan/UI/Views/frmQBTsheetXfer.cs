@@ -29,7 +29,7 @@ namespace DorvaVan.UI.Views
         /// skipped. Any exception thrown in the main block is logged and the method returns false.
         /// </summary>
         public bool IsTsheetValidForQBooks( Interop.QBFC13.QBSessionManager sm,
-            ref  List<TmpQbTsAuditClientDto> tmpAuditedClients, ref List<TmpQbTsAuditEEDto> tmpAuditedEmployess,
+            ref  List<TmpQbTsAuditClientDto> tmpAuditedClients, ref List<TmpQbTsAuditEEDto> tmpAuditedEmployees,
             ref List<TmpQbTsAuditServiceItemDto> tmpAuditedServices, ref List<TmpQbTsAuditServiceItemDto> tmpAuditedHolidays,
             ref List<TmpQBTsAuditClassDto>tmpAuditedClasses,ref List<TmpQBTsAuditClassDto>tmpAuditedLocations)
         {
@@ -64,7 +64,7 @@ namespace DorvaVan.UI.Views
             listAdd = SelectionHelper<int>.GetSelectedValues(ref ugTimesheets, "PayPeriodId", listAdd);
 
             audit = true;
-            rcvTSchkd = uchkRecdTimeshhets.Checked;
+            rcvTSchkd = uchkRecdTimesheets.Checked;
             includeUnpaidTS = uchkUnpaidTS.Checked;
             // Checking individual timesheets turns the bulk audit flag off, and the chosen
             // timesheet details are sent instead.
@@ -153,7 +153,7 @@ namespace DorvaVan.UI.Views
                         this.objFrmProgress.Text = "Auditing Clients";
                         tmpAuditedClients = auditClients(qbAuditClient, sm);
                         this.objFrmProgress.Text = "Auditing Vendors";
-                        tmpAuditedEmployess = auditVendors(qbAuditEe, sm);
+                        tmpAuditedEmployees = auditVendors(qbAuditEe, sm);
                         // Service and holiday items are only checked when bills are not being
                         // created.
                         if (!createBills())
@@ -205,12 +205,12 @@ namespace DorvaVan.UI.Views
 
                         this.objFrmProgress.Text = "Auditing - Caregivers";
                         if (qbAuditEe.Count() == 0) this.objFrmProgress.pgbStatus.PerformStep();
-                        tmpAuditedEmployess = auditEe(qbAuditEe, sm);
+                        tmpAuditedEmployees = auditEe(qbAuditEe, sm);
 
                         // Errors are counted per distinct client and caregiver, not per message.
                         // For example, a caregiver with two problems counts once.
                         if (tmpAuditedClients != null )  errorTotal = tmpAuditedClients.Select(t => t.ClientID).Distinct().Count();
-                        if (tmpAuditedEmployess != null) errorTotal = errorTotal + tmpAuditedEmployess.Select(t => t.Socialsecnum ).Distinct().Count();
+                        if (tmpAuditedEmployees != null) errorTotal = errorTotal + tmpAuditedEmployees.Select(t => t.Socialsecnum ).Distinct().Count();
 
                         // Client and caregiver link errors stop the audit here, before the second
                         // validation pass. Payroll, service and class checks would be meaningless
@@ -251,7 +251,7 @@ namespace DorvaVan.UI.Views
                                 // The second call below assigns the caregiver list again, so only
                                 // the result of the pay code error pass remains for the final
                                 // count.
-                                tmpAuditedEmployess = auditpaycodes(auditedTS, sm);
+                                tmpAuditedEmployees = auditpaycodes(auditedTS, sm);
                                 bAuditPayCodeFirstTime = false;
                                 QuickBooksBase.timesheetProgress = this.objFrmProgress;
                                 try
@@ -259,7 +259,7 @@ namespace DorvaVan.UI.Views
 
                                     // A failure in the pay code error pass is logged and
                                     // swallowed, so the service and class audits still run.
-                                    tmpAuditedEmployess = auditpaycodes(tsPayCodeErrors, sm);
+                                    tmpAuditedEmployees = auditpaycodes(tsPayCodeErrors, sm);
                                 }
                                 catch (Exception ee)
                                 {
@@ -296,7 +296,7 @@ namespace DorvaVan.UI.Views
                     // Final tally of distinct problems. Holiday and location results are not
                     // included, so problems found only there leave the result valid.
                     if (tmpAuditedClients != null) errorTotal = tmpAuditedClients.Select(t => t.ClientID).Distinct().Count();
-                    if (tmpAuditedEmployess != null) errorTotal = errorTotal + tmpAuditedEmployess.Select(t => t.Socialsecnum).Distinct().Count();
+                    if (tmpAuditedEmployees != null) errorTotal = errorTotal + tmpAuditedEmployees.Select(t => t.Socialsecnum).Distinct().Count();
                     if (tmpAuditedServices != null) errorTotal = errorTotal + tmpAuditedServices.Select(t => t.ServiceDescr).Distinct().Count();
                     if (tmpAuditedClasses != null) errorTotal = errorTotal + tmpAuditedClasses.Select(t => t.ClassName).Distinct().Count();
 
@@ -328,7 +328,7 @@ namespace DorvaVan.UI.Views
         private List<TmpQbTsAuditClientDto> auditClients(QBTsAuditClients[] auditClients, Interop.QBFC13.QBSessionManager sm)
         {
             List<TmpQbTsAuditClientDto> tmpAuditedClients = new List<TmpQbTsAuditClientDto>();
-            this.objFrmProgress.SetTittle(string.Empty);
+            this.objFrmProgress.SetTitle(string.Empty);
             if (auditClients != null)
             {
                 bool customerFound = false;
@@ -344,7 +344,7 @@ namespace DorvaVan.UI.Views
 
                 foreach (QBTsAuditClients client in auditClients)
                 {
-                    this.objFrmProgress.SetTittle(client.ClientName);
+                    this.objFrmProgress.SetTitle(client.ClientName);
                     if (string.IsNullOrEmpty(client.QuickBooksID))
                     {
                         tmpAuditedClients.Add(new TmpQbTsAuditClientDto
@@ -434,19 +434,19 @@ namespace DorvaVan.UI.Views
         /// </summary>
         private List<TmpQbTsAuditEEDto> auditVendors(QBTsAuditEmployees[] auditVendors, Interop.QBFC13.QBSessionManager sm)
         {
-            List<TmpQbTsAuditEEDto> tmpAuditedEmployess = new List<TmpQbTsAuditEEDto>();
+            List<TmpQbTsAuditEEDto> tmpAuditedEmployees = new List<TmpQbTsAuditEEDto>();
             // An empty array returns early, so the progress bar takes no steps for vendors.
             if (auditVendors != null && auditVendors.Length > 0)
             {
                 bool vendorFound = false;
                 IMsgSetRequest requestMsgSet = QuickBooksBase.GetRequestMessageSet(sm);
 
-                if (requestMsgSet == null) return tmpAuditedEmployess;
+                if (requestMsgSet == null) return tmpAuditedEmployees;
                 foreach (QBTsAuditEmployees vendor in auditVendors)
                 {
                     if (string.IsNullOrEmpty(vendor.QuickBooksID))
                     {
-                        tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                        tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                         {
                             Socialsecnum = vendor.SocialSecurityNumber,
                             Description = "Caregiver is not linked to a QuickBooks Vendor"
@@ -479,7 +479,7 @@ namespace DorvaVan.UI.Views
                         // give the same "Invalid Link" entry.
                         if (!vendorFound)
                         {
-                            tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                            tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                             {
                                 Socialsecnum = vendor.SocialSecurityNumber,
                                 Description = "Invalid Link"
@@ -489,7 +489,7 @@ namespace DorvaVan.UI.Views
                     this.objFrmProgress.pgbStatus.PerformStep();
                 }
             }
-            return tmpAuditedEmployess;
+            return tmpAuditedEmployees;
         }
         /// <summary>
         /// Checks that each caregiver's QuickBooks ID matches an existing employee. It also checks
@@ -497,13 +497,13 @@ namespace DorvaVan.UI.Views
         /// </summary>
         private List<TmpQbTsAuditEEDto> auditEe(QBTsAuditEmployees[] auditCgs, Interop.QBFC13.QBSessionManager sm)
         {
-            List<TmpQbTsAuditEEDto> tmpAuditedEmployess = new List<TmpQbTsAuditEEDto>();
+            List<TmpQbTsAuditEEDto> tmpAuditedEmployees = new List<TmpQbTsAuditEEDto>();
             if (auditCgs != null)
             {
                 bool employeeFound = false;
                 IMsgSetRequest requestMsgSet = QuickBooksBase.GetRequestMessageSet(sm);
 
-                if (requestMsgSet == null) return tmpAuditedEmployess;
+                if (requestMsgSet == null) return tmpAuditedEmployees;
                 foreach (QBTsAuditEmployees employee in auditCgs)
                 {
                     // The step is taken before the lookup, so an early-caught exception still
@@ -512,7 +512,7 @@ namespace DorvaVan.UI.Views
 
                     if (string.IsNullOrEmpty(employee.QuickBooksID))
                     {
-                        tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                        tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                         {
                             Socialsecnum = employee.SocialSecurityNumber,
                             Description = "Caregiver is not linked with QuickBooks"
@@ -533,7 +533,7 @@ namespace DorvaVan.UI.Views
                             IEmployeeRetList resList = (IEmployeeRetList)response.Detail;
                             if (resList == null)
                             {
-                                tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                                tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                                 {
                                     Socialsecnum = employee.SocialSecurityNumber,
                                     Description = "Caregiver is not linked with QuickBooks"
@@ -559,7 +559,7 @@ namespace DorvaVan.UI.Views
                                             // setting. An entry is recorded only when it returns
                                             // false.
                                             if (!QuickBooksBase.UseTimeDataInQb(employeeRet, sm))
-                                                tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                                                tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                                                 {
                                                     Socialsecnum = employee.SocialSecurityNumber,
                                                     Description = "Use time data in QuickBooks is not enabled"
@@ -570,7 +570,7 @@ namespace DorvaVan.UI.Views
                                 if (!employeeFound)
                                 {
 
-                                    tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                                    tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                                     {
                                         Socialsecnum = employee.SocialSecurityNumber,
                                         Description = "Caregiver link is invalid"
@@ -584,7 +584,7 @@ namespace DorvaVan.UI.Views
                             // failed query always counts as an invalid link.
                             if (!employeeFound)
                             {
-                                tmpAuditedEmployess.Add(new TmpQbTsAuditEEDto
+                                tmpAuditedEmployees.Add(new TmpQbTsAuditEEDto
                                 {
                                     Socialsecnum = employee.SocialSecurityNumber,
                                     Description = "Caregiver link is invalid"
@@ -594,7 +594,7 @@ namespace DorvaVan.UI.Views
                     }
                 }
             }
-            return tmpAuditedEmployess;
+            return tmpAuditedEmployees;
         }        
     }
 }

@@ -47,7 +47,7 @@ namespace DorvaVan.UI.Views
         {
             Cursor.Current = Cursors.WaitCursor;
             if (rdoClients.Checked) GetClient();
-            else if (rdoEmployee.Checked) GetEmploee();
+            else if (rdoEmployee.Checked) GetEmployee();
             else if (rdoVendors.Checked) GetVendor();
             else if (rdoClientPayor.Checked) GetClientPayor();
             Cursor.Current = Cursors.Default;
@@ -65,7 +65,7 @@ namespace DorvaVan.UI.Views
         private void btnExport_Click(object sender, EventArgs e)
         {
             if (rdoClients.Checked) UpdateClients();
-            else if (rdoEmployee.Checked) LinkSelected("Caregivers", GetEmploee);
+            else if (rdoEmployee.Checked) LinkSelected("Caregivers", GetEmployee);
             else if (rdoVendors.Checked) LinkSelected("Vendors", GetVendor);
             else if (rdoService.Checked) LinkSelected("Service Item", GetServices);
             else if (rdoPayroll.Checked) UpdatePayrollItems();
@@ -136,7 +136,7 @@ namespace DorvaVan.UI.Views
         }
 
         /// <summary>
-        /// Caregivers paid as vendors, with the QuickBooks vendor each is linked to (as GetEmploee does
+        /// Caregivers paid as vendors, with the QuickBooks vendor each is linked to (as GetEmployee does
         /// for employees).
         /// </summary>
         private void GetVendor()

@@ -179,7 +179,7 @@ namespace DorvaVan.UI.Views
         {
             InitializeComponent();
 
-            this.windowControl1.SetPageTiltle("Export Data To QuickBooks");
+            this.windowControl1.SetPageTitle("Export Data To QuickBooks");
             // Pressing Enter on the form triggers the export button.
             this.AcceptButton = this.btnExport;
             SetFont();
@@ -189,9 +189,9 @@ namespace DorvaVan.UI.Views
         /// <summary>
         /// To Get Employees Details to Link with QudikBooks employees
         /// </summary>
-        public void GetEmploee()
+        public void GetEmployee()
         {
-            AppException.Log("Starting method 'frmQBUpdate.GetEmploee()'");
+            AppException.Log("Starting method 'frmQBUpdate.GetEmployee()'");
             string strFromValue = "";
             string strToValue = "";
             string locationId = string.Empty;
@@ -364,7 +364,7 @@ namespace DorvaVan.UI.Views
 
             QuickBooksBase.EndQBSession(sessionManager);
 
-            AppException.Log("Exiting method 'frmQBUpdate.GetEmploee()'");
+            AppException.Log("Exiting method 'frmQBUpdate.GetEmployee()'");
         }
 
 

@@ -698,7 +698,7 @@ namespace DorvaVan.UI.Views
 
             fillNameFilter();
 
-            SetInitalProperties();
+            SetInitialProperties();
             Cursor.Current = Cursors.Default;
 
 
@@ -950,7 +950,7 @@ namespace DorvaVan.UI.Views
             // one returned.
             if (!handled) base.WndProc(ref m);
         }
-        private void SemiTransperent_Paint(object sender, PaintEventArgs e)
+        private void SemiTransparent_Paint(object sender, PaintEventArgs e)
         {
             // A 50% hatch in the TransparencyKey colour makes every other pixel transparent, which
             // gives a see-through look.

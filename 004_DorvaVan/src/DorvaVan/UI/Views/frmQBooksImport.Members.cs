@@ -105,7 +105,7 @@ namespace DorvaVan.UI.Views
                 client.QuickBooksID = cust.ListID.GetValue();
                 client.Status = cust.IsActive == null || cust.IsActive.GetValue() ? "Active" : "Inactive";
                 if (cust.CustomerTypeRef != null)
-                    client.ClientTypeID = QBImportManager.GeClientTypeByName(Tokens.AccessToken, cust.CustomerTypeRef.FullName.GetValue())?.ClientTypeID ?? client.ClientTypeID;
+                    client.ClientTypeID = QBImportManager.GetClientTypeByName(Tokens.AccessToken, cust.CustomerTypeRef.FullName.GetValue())?.ClientTypeID ?? client.ClientTypeID;
                 string invalidEmail = client.Email.Length > 0 ? ValidateEmail(client.Email) : "";
                 if (invalidEmail.Length > 0)
                     client.Email = "";
@@ -238,7 +238,7 @@ namespace DorvaVan.UI.Views
             foreach (UltraGridRow row in uGridQB.Selected.Rows)
             {
                 string name = row.Cells[2].Value.ToString();
-                ClientTypeDto clientType = QBImportManager.GeClientTypeByName(Tokens.AccessToken, name) ?? new ClientTypeDto { Name = name };
+                ClientTypeDto clientType = QBImportManager.GetClientTypeByName(Tokens.AccessToken, name) ?? new ClientTypeDto { Name = name };
                 clientType.QuickBooksId = row.Cells[1].Value.ToString();
                 if (QBImportManager.SaveClientType(Tokens.AccessToken, clientType) == 0)
                     Utilities.ShowError("Error while updating " + name, "QuickBooks Import Error");

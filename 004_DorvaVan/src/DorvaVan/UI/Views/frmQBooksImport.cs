@@ -82,7 +82,7 @@ namespace DorvaVan.UI.Views
         public frmQBooksImport()
         {
             InitializeComponent();
-            windowControlNew.SetPageTiltle("Import Data From QuickBooks");
+            windowControlNew.SetPageTitle("Import Data From QuickBooks");
             // Pressing Enter anywhere on the form triggers Import/Update.
             this.AcceptButton = ubtnImportUpdate;
 
@@ -91,7 +91,7 @@ namespace DorvaVan.UI.Views
         #endregion
 
         #region Member Functions.
-        private void SetInitalProperties()
+        private void SetInitialProperties()
         {
             QbLocal = QBExportManager.GetLocalization(Tokens.AccessToken);
             CompanyConfig = QBExportManager.GetConfigurations(Tokens.AccessToken);
