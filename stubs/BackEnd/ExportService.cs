@@ -190,7 +190,7 @@ namespace BackEnd
 
         static string Text(XElement row, string name) => (string)row.Attribute(name) ?? "";
 
-        static char? Letter(XElement row, string name) => Text(row, name).Length > 0 ? Text(row, name)[0] : (char?)null;
+        static char? Letter(XElement row, string name) => Text(row, name).Length > 0 ? Text(row, name)[0] : null;
 
         /// <summary>The client as QuickBooks gets it; the bill address is also the ship address. Texts are never null.</summary>
         static QBSharedClientDto SharedClient(XElement r) => r == null ? null : new QBSharedClientDto

@@ -250,7 +250,7 @@ namespace DorvaVan
             {
                 while (stkQBSessions.Count > 0)
                 {
-                    QBSession = (Session)stkQBSessions.Peek();
+                    QBSession = stkQBSessions.Peek();
                     // The search stops at the first QuickBooks Online session it meets. Desktop
                     // sessions below it are not ended by this method. EndQBErrorSession has no
                     // such stop.
@@ -297,7 +297,7 @@ namespace DorvaVan
             {
                 while (stkQBSessions.Count > 0)
                 {
-                    QBSession = (Session)stkQBSessions.Peek();
+                    QBSession = stkQBSessions.Peek();
                     if (QBSession.sm == objSessionManager)
                     {
                         KillSession(QBSession.sm, false);
@@ -342,7 +342,7 @@ namespace DorvaVan
             CompanyConfig = QBExportManager.GetConfigurations(Tokens.AccessToken);
             // A null IsQBOE counts as desktop. Only an explicit true routes to the QuickBooks
             // Online message branch.
-            if (!(bool)(CompanyConfig.IsQBOE == null ? false : CompanyConfig.IsQBOE.Value))
+            if (!(CompanyConfig.IsQBOE == null ? false : CompanyConfig.IsQBOE.Value))
             {
                 try
                 {
@@ -471,7 +471,7 @@ namespace DorvaVan
         {
             while (stkQBSessions.Count > 0)
             {
-                Session session = (Session)stkQBSessions.Peek();
+                Session session = stkQBSessions.Peek();
                 // Unwinding stops at the first Online session, leaving it and everything beneath
                 // it. Clear then drops those remaining entries without closing their connections.
                 if (session.sm.ConnectionType == ENConnectionType.ctRemoteQBOE)
@@ -889,7 +889,7 @@ namespace DorvaVan
                                     {
                                         serviceItemList.Add(new TmpQbTsAuditServiceItemDto() { ServiceDescr = service.Description,
                                                                                     Description = "QB rate is not equal to Generations Rate.", Cost = (decimal)Rate,
-                                                                                    QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                                                                    QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                         });
                                     }
                                     else
@@ -909,7 +909,7 @@ namespace DorvaVan
                                         {
                                             serviceItemList.Add(new TmpQbTsAuditServiceItemDto() { ServiceDescr = service.Description,
                                                                                         Description = "QB rate is not equal to Generations Rate.", Cost = (decimal)Rate,
-                                                                                        QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                                                                        QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                             });
                                         }
                                         else
@@ -1795,7 +1795,7 @@ namespace DorvaVan
                                                                     "will appear on the audit report so you can fix in QuickBooks", "Non Supported QuickBooks Operation");
                                                 itemIsFixed = false;
                                                 
-                                                dblQBSrvRate = itmOtherCharge.ORSalesPurchase.SalesOrPurchase.ORPrice == null ? (double?)null : itmOtherCharge.ORSalesPurchase.SalesOrPurchase.ORPrice.Price.GetValue();
+                                                dblQBSrvRate = itmOtherCharge.ORSalesPurchase.SalesOrPurchase.ORPrice == null ? null : itmOtherCharge.ORSalesPurchase.SalesOrPurchase.ORPrice.Price.GetValue();
                                                 alTemp.Add(QBInvAudit.Description);
                                             }
                                             else
@@ -1814,7 +1814,7 @@ namespace DorvaVan
                                                 Utilities.ShowInfo("Sorry, QuickBooks does not support modifying Other Expense items.   This discrepancy " +
                                                                     "will appear on the audit report so you can fix in QuickBooks", "Non Supported QuickBooks Operation");
                                                 itemIsFixed = false;
-                                                dblQBSrvRate = itmOtherCharge.ORSalesPurchase.SalesAndPurchase.SalesPrice == null ? (double?)null : itmOtherCharge.ORSalesPurchase.SalesAndPurchase.SalesPrice.GetValue();
+                                                dblQBSrvRate = itmOtherCharge.ORSalesPurchase.SalesAndPurchase.SalesPrice == null ? null : itmOtherCharge.ORSalesPurchase.SalesAndPurchase.SalesPrice.GetValue();
                                                 alTemp.Add(QBInvAudit.Description);
                                             }
                                             else
@@ -1876,8 +1876,8 @@ namespace DorvaVan
                                         {
                                             ServiceDescr = QBInvAudit.Description,
                                             Description = "QB rate is not equal to Generations Rate on timesheet for'" + itemClientName + "' ",
-                                            Cost = (decimal)Math.Round((decimal)dblQBRate, 3, MidpointRounding.AwayFromZero),
-                                            QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                            Cost = Math.Round((decimal)dblQBRate, 3, MidpointRounding.AwayFromZero),
+                                            QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                         });
 
                                         alTemp.Add(QBInvAudit.Description);
@@ -2755,7 +2755,7 @@ namespace DorvaVan
                                                 ServiceDescr = AuditServices[i].Description,
                                                 Description = "QB rate is not equal to Generations Rate.",
                                                 Cost = (decimal)Rate,
-                                                QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                                QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                             });
                                         }
                                         else
@@ -2778,7 +2778,7 @@ namespace DorvaVan
                                                     ServiceDescr = AuditServices[i].Description,
                                                     Description = "QB rate is not equal to Generations Rate.",
                                                     Cost = (decimal)Rate,
-                                                    QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                                    QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                                 }
                                                     );
                                             }
@@ -2947,7 +2947,7 @@ namespace DorvaVan
                                                   ServiceDescr = QBInvAudit.Description,
                                                   Description = "QB rate is not equal to Generations Rate.",
                                                   Cost = (decimal)Rate,
-                                                  QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                                  QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                               }
                                              );
                                         }
@@ -2973,7 +2973,7 @@ namespace DorvaVan
                                                       ServiceDescr = QBInvAudit.Description,
                                                       Description = "QB rate is not equal to Generations Rate.",
                                                       Cost = (decimal)Rate,
-                                                      QbCost = (!dblQBSrvRate.HasValue ? (decimal)0 : (decimal)dblQBSrvRate.Value)
+                                                      QbCost = (!dblQBSrvRate.HasValue ? 0 : (decimal)dblQBSrvRate.Value)
                                                   }
                                                  );
                                             }

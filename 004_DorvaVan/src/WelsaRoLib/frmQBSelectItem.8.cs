@@ -824,7 +824,7 @@ namespace WelsaRoLib
                     {
                         // Returning the hit-test code as the message result makes Windows treat
                         // the point as that border and start a resize.
-                        m.Result = (IntPtr)(long)(item.Key);
+                        m.Result = (IntPtr)item.Key;
                         handled = true;
                         break;
                     }

@@ -90,7 +90,7 @@ namespace DorvaVan.Tests.TimeSheets
 
         XElement Saved => XDocument.Load(host.DataFile).Root;
 
-        string[] Paid(string table) => Saved.Element(table).Elements().Where(t => (string)t.Attribute("Paid") == "true").Select(t => (string)t.FirstAttribute.Value).ToArray();
+        string[] Paid(string table) => Saved.Element(table).Elements().Where(t => (string)t.Attribute("Paid") == "true").Select(t => t.FirstAttribute.Value).ToArray();
 
         /// <summary>Opens the screen, picks employees or vendors and, when given, only those caregiver/client rows.</summary>
         void Open(bool vendors, params string[] caregiverAtClient)

@@ -736,7 +736,7 @@ namespace DorvaVan.UI.Views
                     else
                     {
                         selectedClients = new List<int>();
-                        selectedClients = (List<int>)SelectionHelper<int>.GetSelectedValues(ref ugClients, "ClientId", selectedClients);
+                        selectedClients = SelectionHelper<int>.GetSelectedValues(ref ugClients, "ClientId", selectedClients);
                     }
                 }
             }

@@ -337,7 +337,7 @@ namespace DorvaVan.UI.Views
                     {
                         QBInvoiceManager.UpdateTimesheetAsBilled(Tokens.AccessToken,
                         chkQBUnBilled.Checked, uchkRecd.Checked, udtDateFrom.DateTime, udtDateThru.DateTime, ClientIDs, Services, isQBOE,
-                        invoicedBy, dtPayorId, ref nTransferedShifts, ref nUpdatedAsBilled, (bool)chkTransferTSBilled.Checked);
+                        invoicedBy, dtPayorId, ref nTransferedShifts, ref nUpdatedAsBilled, chkTransferTSBilled.Checked);
                     }
                 }
             }

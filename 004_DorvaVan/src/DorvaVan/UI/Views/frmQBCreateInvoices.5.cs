@@ -93,7 +93,7 @@ namespace DorvaVan.UI.Views
                 // sends it, then the set is cleared after a send. A skipped invoice's pending
                 // InvoiceAdd is cleared in the unlinked branch below, so it is never sent with the
                 // next one.
-                invoiceAdd = ((IInvoiceAdd)(requestMessageSet.AppendInvoiceAddRq()));
+                invoiceAdd = requestMessageSet.AppendInvoiceAddRq();
                 if (currInvoice.timesheets != null && currInvoice.timesheets.Count != 0)
                 {
                     // htClient holds only the current invoice's first client under key 0, for
@@ -167,7 +167,7 @@ namespace DorvaVan.UI.Views
                         }
                         else
                         {
-                            svcRate = (double)line.rate;
+                            svcRate = line.rate;
                         }
                         if (svcRate > 0)
                         {

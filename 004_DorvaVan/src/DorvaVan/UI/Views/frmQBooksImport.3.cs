@@ -277,7 +277,7 @@ namespace DorvaVan.UI.Views
             caregiver.Notes = "";
             // Status is 'I' only when QuickBooks reports the vendor as inactive. A missing flag
             // counts as active.
-            caregiver.Status = char.Parse(vendorRet.IsActive == null ? "A" : ((bool)vendorRet.IsActive.GetValue() ? "A" : "I"));
+            caregiver.Status = char.Parse(vendorRet.IsActive == null ? "A" : (vendorRet.IsActive.GetValue() ? "A" : "I"));
             caregiver.UpdatedBy = "";
             caregiver.CreateQBTSheets = true;
 
@@ -583,7 +583,7 @@ namespace DorvaVan.UI.Views
                         serviceItem.FlatRate = false;
                         // QuickBooks' active flag is applied only to a new service. An existing
                         // service keeps its stored status.
-                        serviceItem.Status = char.Parse(itemServiceRet.IsActive == null ? "A" : ((bool)itemServiceRet.IsActive.GetValue() ? "A" : "I"));
+                        serviceItem.Status = char.Parse(itemServiceRet.IsActive == null ? "A" : (itemServiceRet.IsActive.GetValue() ? "A" : "I"));
                         serviceItem.IsAddNew = true;
                     }
                     else

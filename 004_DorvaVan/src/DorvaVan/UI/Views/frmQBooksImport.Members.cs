@@ -159,7 +159,7 @@ namespace DorvaVan.UI.Views
                 caregiver.FirstName = TextOf(emp.FirstName);
                 caregiver.LastName = TextOf(emp.LastName);
                 string middle = TextOf(emp.MiddleName);
-                caregiver.MiddleInit = middle.Length > 0 ? middle[0] : (char?)null;
+                caregiver.MiddleInit = middle.Length > 0 ? middle[0] : null;
                 IEmployeeAddress address = emp.EmployeeAddress;
                 caregiver.Address1 = Truncate(TextOf(address?.Addr1), 40);
                 caregiver.Address2 = Truncate(TextOf(address?.Addr2), 40);
@@ -198,7 +198,7 @@ namespace DorvaVan.UI.Views
                     {
                         SocialSecNum = caregiver.SocialSecurityNum,
                         ItemName = itemName,
-                        Rate = earnings.GetAt(i).ORRate == null ? (decimal?)null : (decimal)earnings.GetAt(i).ORRate.Rate.GetValue(),
+                        Rate = earnings.GetAt(i).ORRate == null ? null : (decimal)earnings.GetAt(i).ORRate.Rate.GetValue(),
                         IsAddNew = !current.Any(p => p.ItemName == itemName)
                     });
                 }
