@@ -86,10 +86,8 @@ namespace WelsaRoLib
                         // search key. For example, "Smith:Medicaid" becomes "Medicaid:Smith", the
                         // filter becomes "M", and the title shows Medicaid as payor and Smith as
                         // client.
-                        string strTemp = strItemName;
-                        string[] items = strTemp.Split(new char[] { ':' });
-                        strTemp = items[1] + ":" + items[0];
-                        strItemName = strTemp;
+                        string[] items = strItemName.Split(new char[] { ':' });
+                        strItemName = items[1] + ":" + items[0];
 
                         getQbClientPayor(strItemName.Substring(0, 1));
                         ulblTile.Text = "Generations Payor: " + items[1] + "\nGenerations Client: " + items[0];

@@ -455,8 +455,7 @@ namespace DorvaVan.UI.Views
             }//foreach    
             // Distinct on DTOs removes duplicates only if TmpQbTsAuditClientDto defines equality.
             // Otherwise this just copies the list.
-            var cleanedupList = auditClients.Distinct().ToList();
-            return cleanedupList;
+            return auditClients.Distinct().ToList();
         }//end invoiceaudit
         #endregion
 

@@ -542,12 +542,7 @@ namespace DorvaVan.UI.Views
 		/// </summary>
 		int getAuditVendorProgMax(int auditClients, int auditCaregivers, int auditServiceItems, int serviceItemHolidays)
 		{
-			int tclients = auditClients;
-			int tcaregivers = auditCaregivers;
-			int titems = auditServiceItems;
-			int tholidays = serviceItemHolidays;
-			int tTotal = tclients + tcaregivers + titems + tholidays;
-			return tTotal;
+			return auditClients + auditCaregivers + auditServiceItems + serviceItemHolidays;
 		}
 
 		/// <summary>
@@ -556,14 +551,7 @@ namespace DorvaVan.UI.Views
 		/// </summary>
 		int getAuditTsheetProgMax(int auditClients, int auditCaregivers, int auditPayCodes, int auditServiceItems, int auditServiceHolidays)
 		{
-			int tclients = auditClients;
-			int tcaregivers = auditCaregivers;
-			int tpaycodes = auditPayCodes;
-			int titems = auditServiceItems;
-			int tholidays = auditServiceHolidays;
-
-			int tTotal = tclients + tcaregivers + tpaycodes + titems + tholidays;
-			return tTotal;
+			return auditClients + auditCaregivers + auditPayCodes + auditServiceItems + auditServiceHolidays;
 		}
 	}
 }
