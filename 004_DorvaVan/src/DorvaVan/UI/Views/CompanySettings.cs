@@ -146,7 +146,7 @@ namespace DorvaVan.UI.Views
             ((CompanySettingsController)Controller).LoadConfiguration();
             if (configurations != null)
             {
-                if (configurations.Localization == 2)
+                if (configurations.Localization == (int)enumLocalizations.canada)
                 {
                     isCanada = true;
                 }
@@ -347,7 +347,7 @@ namespace DorvaVan.UI.Views
                 if (configurations != null)
                 {
 
-                    if (configurations.Localization == 2)
+                    if (configurations.Localization == (int)enumLocalizations.canada)
                     {
                         object qbSession = QuickBooksBase.SetQBSession(false);
                         if (qbSession != null)
@@ -565,7 +565,7 @@ namespace DorvaVan.UI.Views
 
                 // An empty Canadian tax code returns without saving or setting a flag. FormClosing
                 // has already told the user and cancelled.
-                if (configurations.Localization == 2)
+                if (configurations.Localization == (int)enumLocalizations.canada)
                 {
                     if (TaxCanada.Text.Trim() == "" || TaxCanada.Text == null)
                         return;

@@ -622,7 +622,7 @@ namespace DorvaVan.UI.Views
                             // Localization 2 needs tax codes that exist in QuickBooks. When tax
                             // lines are present or HST is excluded, both "E" and the configured
                             // Canada code are required. Otherwise only the Canada code is.
-                            if (CompanyConfig.Localization == 2)
+                            if (CompanyConfig.Localization == (int)enumLocalizations.canada)
                             {
                                 bool chk = QuickBooksBase.isTaxCodeInQB(sessionManager, CompanyConfig.CanadaTaxCode);
                                 if (qbTaxCodeCount > 0 || uchkExcludeHst.Checked)
@@ -709,7 +709,7 @@ namespace DorvaVan.UI.Views
                     }
 
                     // add-on module
-                    if (CompanyConfig.Localization == 2
+                    if (CompanyConfig.Localization == (int)enumLocalizations.canada
                                                       && unsupportedTaxCodes != "")
                     {
                         totalErrors++;
