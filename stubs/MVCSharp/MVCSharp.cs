@@ -146,7 +146,6 @@ namespace MVCSharp.Winforms.Configuration
 
 // Namespaces the program's files import without using anything from them.
 namespace MVCSharp { class NamespaceMarker { } }
-namespace MVCSharp.WinForms { class NamespaceMarker { } }
 namespace MVCSharp.Core.Attributes { class NamespaceMarker { } }
 namespace MVCSharp.Core.ViewHandling { class NamespaceMarker { } }
 namespace MVCSharp.Core.ViewRelated { class NamespaceMarker { } }

@@ -72,7 +72,7 @@ namespace DorvaVan.UI.Views
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinGrid.ExcelExport;
-    using MVCSharp.WinForms;
+    using MVCSharp.Winforms;
     using System.Data;
     using System.Text;
     using System.Collections.Generic;
