@@ -791,7 +791,7 @@ namespace WelsaRoLib
             // Hit-testing is handled here so the form can be resized from its edges. 0x84 is
             // WM_NCHITTEST and 0x0200 is WM_MOUSEMOVE. Any message not matched below falls through
             // to base.WndProc.
-            if (m.Msg == 0x84 || m.Msg == 0x0200)
+            if (m.Msg == 0x84 || m.Msg == DorvaVan.HomecareMessageFilter.WM_MOUSEMOVE)
             {
                 var size = this.Size;
                 // LParam packs the cursor position as x in the low 16 bits and y in the high 16

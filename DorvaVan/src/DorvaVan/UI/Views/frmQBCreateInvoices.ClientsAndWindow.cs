@@ -536,7 +536,7 @@ namespace DorvaVan.UI.Views
             // still be resized. A 10-pixel band along each edge and a 10x10 square at each corner
             // map to the matching HitTest code. Any other point, or any other message, goes to
             // base.WndProc.
-            if (m.Msg == 0x84 || m.Msg == 0x0200)
+            if (m.Msg == 0x84 || m.Msg == HomecareMessageFilter.WM_MOUSEMOVE)
             {
                 Size formSize = this.Size;
 

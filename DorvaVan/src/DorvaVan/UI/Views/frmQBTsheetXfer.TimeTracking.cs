@@ -771,7 +771,7 @@ namespace DorvaVan.UI.Views
 
             // Hit tests and mouse moves inside a 10 pixel border report the matching resize edge.
             // This lets a borderless form be resized.
-            if (m.Msg == 0x0084 || m.Msg == 0x0200)//WM_NCHITTEST || WM_MOUSEMOVE
+            if (m.Msg == 0x0084 || m.Msg == HomecareMessageFilter.WM_MOUSEMOVE)//WM_NCHITTEST || WM_MOUSEMOVE
             {
                 Size formSize = this.Size;
                 // The low and high words of LParam hold the screen x and y. Converting to Int32
