@@ -78,11 +78,11 @@ namespace WelsaRoLib
                     ulblTile.Text = "Generations Classes: " + strItemName;
                     break;
                 // strItemName holds two names joined by ':', and it needs at least one colon or
-                // items[1] throws. The sort flag decides which half the lookup is keyed on.
+                // items[1] throws. The isPayorClient flag decides which half the lookup is keyed on.
                 case "clientpayor":
-                    if (sort != true)
+                    if (isPayorClient != true)
                     {
-                        // With sort false, the halves are swapped so the first half becomes the
+                        // With isPayorClient false, the halves are swapped so the first half becomes the
                         // search key. For example, "Smith:Medicaid" becomes "Medicaid:Smith", the
                         // filter becomes "M", and the title shows Medicaid as payor and Smith as
                         // client.
@@ -95,7 +95,7 @@ namespace WelsaRoLib
                     else
                     {
 
-                        // With sort true, the name is used as given: the first half is the payor,
+                        // With isPayorClient true, the name is used as given: the first half is the payor,
                         // the second the client, and the filter is the payor's first letter.
                         string[] items = strItemName.Split(new char[] { ':' });
                         getQbClientPayor(strItemName.Substring(0, 1));

@@ -28,7 +28,7 @@ namespace WelsaRoLib
         public string strOpenArgs = "class";
 
         private System.Data.DataTable dtRecods = new System.Data.DataTable();
-        public bool sort = false;//Check filter grid
+        public bool isPayorClient = false;//Check filter grid
         int _intUpdated = 0;
         public string strGlAcct = "";
         /// <summary>

@@ -261,7 +261,7 @@ namespace DorvaVan.UI.Views
             ShowQBSelect(strKind, row, row.Cells["ClientId"].Text, isPayorClient);
         }
 
-        private void ShowQBSelect(string strKind, UltraGridRow row, string strItemId2, bool sort)
+        private void ShowQBSelect(string strKind, UltraGridRow row, string strItemId2, bool isPayorClient)
         {
             using (frmQBSelectItem selectItem = new frmQBSelectItem())
             {
@@ -270,7 +270,7 @@ namespace DorvaVan.UI.Views
                 selectItem.strItemName = row.Cells[1].Text;
                 selectItem.strQBId = row.Cells[2].Text;
                 selectItem.strItemId2 = strItemId2;
-                selectItem.sort = sort;
+                selectItem.isPayorClient = isPayorClient;
                 selectItem.strGlAcct = strGlAcct;
                 selectItem.qbUpdate = this;
                 selectItem.ShowDialog(this);
