@@ -84,16 +84,26 @@ namespace DorvaVan.Tests.Invoices
             if (url != null) settings.Add("ConnectionURL", url);
         }
 
-        [Fact]
-        public void TransferRecordsOneInvoicePerLinkedClientAndMarksItsTimesheetsBilled()
+        /// <summary>Opens the screen, invoices all clients from 12/30/2024 through <paramref name="thru"/> on 1/5/2025 with the named options checked.</summary>
+        void Transfer(DateTime thru, params string[] options)
         {
             form = new frmQBCreateInvoices();
             form.Show();
             form.Field<UltraDateTimeEditor>("udtDateFrom").DateTime = new DateTime(2024, 12, 30);
-            form.Field<UltraDateTimeEditor>("udtDateThru").DateTime = new DateTime(2024, 12, 31);
+            form.Field<UltraDateTimeEditor>("udtDateThru").DateTime = thru;
             form.Field<UltraDateTimeEditor>("udtDateInvoice").DateTime = new DateTime(2025, 1, 5);
+            foreach (var option in options) form.Field<CheckBox>(option).Checked = true;
             foreach (var row in form.Field<UltraGrid>("ugClients").Rows) row.Selected = true;
             form.Field<Button>("btnOK").PerformClick();
+        }
+
+        static IEnumerable<string> Billed(XElement data) =>
+            data.Element("Timesheets").Elements().Where(t => (string)t.Attribute("Billed") == "true").Select(t => (string)t.Attribute("TimesheetID"));
+
+        [Fact]
+        public void TransferRecordsOneInvoicePerLinkedClientAndMarksItsTimesheetsBilled()
+        {
+            Transfer(new DateTime(2024, 12, 31));
 
             Assert.Equal("Successfully transferred 2/2 invoices and 3 timesheets marked as billed", boxes.Last());
             var invoices = XDocument.Load(company).Root.Elements("Invoice").ToList();
@@ -102,29 +112,21 @@ namespace DorvaVan.Tests.Invoices
                 invoices[0].Elements("InvoiceLine").Select(l => l.Element("Desc").Value));
             Assert.Equal(new[] { "118.96", "72" }, invoices.Select(i => i.Element("Subtotal").Value));
             var data = XDocument.Load(host.DataFile).Root;
-            Assert.Equal(new[] { "1", "6" }, data.Element("Timesheets").Elements().Where(t => (string)t.Attribute("Billed") == "true").Select(t => (string)t.Attribute("TimesheetID")));
+            Assert.Equal(new[] { "1", "6" }, Billed(data));
             Assert.Equal("true", (string)data.Element("Expenses").Elements().Single().Attribute("Billed"));
         }
 
         [Fact]
         public void PreferredDeliveryKeepsTheClientOfARefusedInvoiceUnbilled()
         {
-            form = new frmQBCreateInvoices();
-            form.Show();
-            form.Field<UltraDateTimeEditor>("udtDateFrom").DateTime = new DateTime(2024, 12, 30);
-            form.Field<UltraDateTimeEditor>("udtDateThru").DateTime = new DateTime(2025, 1, 1);
-            form.Field<UltraDateTimeEditor>("udtDateInvoice").DateTime = new DateTime(2025, 1, 5);
-            form.Field<CheckBox>("uChkPreferredDelivery").Checked = true;
-            form.Field<CheckBox>("uchkDisableAudit").Checked = true;
-            foreach (var row in form.Field<UltraGrid>("ugClients").Rows) row.Selected = true;
-            form.Field<Button>("btnOK").PerformClick();
+            Transfer(new DateTime(2025, 1, 1), "uChkPreferredDelivery", "uchkDisableAudit");
 
             // Olsen's New Year's Day shift bills "Personal Care Holiday", an item the company lacks: QuickBooks refuses that invoice.
             Assert.Equal("Successfully transferred 1/2 invoices and 1 timesheets marked as billed", boxes.Last());
             Assert.Equal(new[] { "County Aging Services:Brandt Walter" },
                 XDocument.Load(company).Root.Elements("Invoice").Select(i => i.Element("CustomerRef").Element("FullName").Value));
             var data = XDocument.Load(host.DataFile).Root;
-            Assert.Equal(new[] { "6" }, data.Element("Timesheets").Elements().Where(t => (string)t.Attribute("Billed") == "true").Select(t => (string)t.Attribute("TimesheetID")));
+            Assert.Equal(new[] { "6" }, Billed(data));
         }
 
         [Fact]
@@ -135,14 +137,7 @@ namespace DorvaVan.Tests.Invoices
                 d.Element("Clients").Elements().First().SetAttributeValue("QuickBooksID", "");
                 d.Element("ClientPayors").Elements().Single().SetAttributeValue("QuickBooksID", "");
             });
-            form = new frmQBCreateInvoices();
-            form.Show();
-            form.Field<UltraDateTimeEditor>("udtDateFrom").DateTime = new DateTime(2024, 12, 30);
-            form.Field<UltraDateTimeEditor>("udtDateThru").DateTime = new DateTime(2024, 12, 31);
-            form.Field<UltraDateTimeEditor>("udtDateInvoice").DateTime = new DateTime(2025, 1, 5);
-            form.Field<CheckBox>("uchkDisableAudit").Checked = true;
-            foreach (var row in form.Field<UltraGrid>("ugClients").Rows) row.Selected = true;
-            form.Field<Button>("btnOK").PerformClick();
+            Transfer(new DateTime(2024, 12, 31), "uchkDisableAudit");
 
             Assert.Equal(new[] { "County Aging Services:Brandt Walter" },
                 XDocument.Load(company).Root.Elements("Invoice").Select(i => (string)i.Element("CustomerRef")?.Element("FullName")));
