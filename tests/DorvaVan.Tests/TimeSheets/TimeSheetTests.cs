@@ -225,6 +225,36 @@ namespace DorvaVan.Tests.TimeSheets
             Assert.Equal("Anna Reyes/Hourly Regular Holiday ", listed.Single().Caregivername + "/" + listed.Single().PayrollItem);
         }
 
+        [Fact]
+        public void AnOvertimeEntryRefusedAfterItsRegularOneIsReportedAndLeavesTheDetailUnpaid()
+        {
+            host.EditData(d => Row(d, "Timesheets", "TimesheetID", "5").SetAttributeValue("OT", "0.5"));
+            Open(false, "Anna Reyes @ Olsen, Margaret");
+            Field<CheckBox>("uchkAuditing").Checked = true;
+            Field<Button>("btnTransfer").PerformClick();
+
+            // Nothing adds "Hourly Regular Overtime" either, so only the second request of detail 5 fails.
+            Assert.Equal(new[] { "1" }, Paid("Timesheets"));
+            Assert.Equal(new[] { "Hourly Regular Holiday ", "Hourly Regular Overtime" }, Field<DataTable>("tblQbError").Rows.Cast<DataRow>().Select(r => (string)r["PayrollItem"]));
+        }
+
+        [Fact]
+        public void ADetailWithoutHoursOrWhoseEntryCannotBeBuiltIsNotSentAndStaysUnpaid()
+        {
+            host.EditData(d =>
+            {
+                Row(d, "Timesheets", "TimesheetID", "1").SetAttributeValue("Reg", "0");
+                // The notes show the shift's times, so a shift without a start time fails halfway through its entry.
+                Row(d, "Timesheets", "TimesheetID", "5").SetAttributeValue("StartTime", null);
+            });
+            Open(false, "Anna Reyes @ Olsen, Margaret");
+            Field<Button>("btnTransfer").PerformClick();
+
+            Assert.Equal("Timesheet transfer completed.  1 timesheet details were marked as paid.", boxes.Last());
+            Assert.Equal(new[] { "2025-01-01" }, Company("TimeTracking").Select(t => (string)t.Element("TxnDate")));
+            Assert.Equal(new[] { "2" }, Paid("Timesheets"));
+        }
+
         /// <summary>Two independent contractors: David Cho (Medical Supply Co) is billed first, Linda Moss (Rosa Garcia) second.</summary>
         void TwoVendors(XElement d)
         {

@@ -181,7 +181,16 @@ namespace DorvaVan.UI.Views
                     Utilities.writeLog(ex.ToString());
                     Utilities.writeException(ex, Tokens.AgencyID, Tokens.UserName);
 
-                                        
+                    // A detail whose requests could not all be built sends none of them, and stays unpaid.
+                    reqSet.ClearRequests();
+                }
+
+                // A detail with nothing to send, such as one with no hours, gets no response to read.
+                if (reqSet.RequestList.Count == 0)
+                {
+                    reqSet.Attributes.OnError = ENRqOnError.roeContinue;
+                    objFrmProgress.pgbStatus.PerformStep();
+                    continue;
                 }
 
                 #region Error Object to display as error report
@@ -190,10 +199,10 @@ namespace DorvaVan.UI.Views
                 // Moving it after the loop would need a different way to match responses to rows.
                 IResponseList resp = sm.DoRequests(reqSet).ResponseList;
                 QuickBooksBase.LoggingQBFCError(resp, "Create Timesheets", "frmQbTsheetXfer.xferToQbooks", DateTime.Now);
-                // Only the first response is checked. When a detail appends two requests (regular
-                // plus overtime), a failure in the second one is not seen here and the detail is
-                // still added to AuditIdList and marked as paid.
+                // The first failed response is read, so a detail whose overtime request fails after
+                // its regular one is reported and not marked as paid.
                 IResponse r = resp.GetAt(0);
+                for (int i = 1; i < resp.Count && r.StatusCode == 0; i++) r = resp.GetAt(i);
 
                 //r.Detail can be used instead, BUT the response from r.Detail with this would expose the emp social security info in the logs
                 //so its best to avoid using r.Detail, while !r.Detail is being used here as a quick way to print statuscode, severity, description.  we're not
