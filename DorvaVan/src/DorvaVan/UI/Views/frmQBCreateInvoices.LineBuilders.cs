@@ -975,10 +975,7 @@ namespace DorvaVan.UI.Views
                 item.rate = timesheets.Cost == null ? 0 : (double)timesheets.Cost;
 
                 //Flat Rate
-                if (GetInvXferOption() == InvDescrXfer.INV_SUMMARIZEWITHNONAMES)
-                {
-                    item.amount = dblAmt;
-                }
+                item.amount = dblAmt;
                 item.location = strLocation;
                 item.className = strClass;
 
