@@ -197,6 +197,6 @@ namespace BackEnd
         static string Name(XElement client) => Text(client, "LastName") + ", " + Text(client, "FirstName");
         static string Text(XElement row, string name) => (string)row.Attribute(name) ?? "";
         static DateTime Date(XElement row) => ((DateTime)row.Attribute("TSDate")).Date;
-        static DateTime? At(DateTime day, XElement row, string name) => row.Attribute(name) == null ? null : day + TimeSpan.Parse(Text(row, name), CultureInfo.InvariantCulture);
+        internal static DateTime? At(DateTime day, XElement row, string name) => row.Attribute(name) == null ? null : day + TimeSpan.Parse(Text(row, name), CultureInfo.InvariantCulture);
     }
 }

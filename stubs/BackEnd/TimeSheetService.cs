@@ -54,7 +54,7 @@ namespace BackEnd
                             TimesheetID = (int)t.Attribute("TimesheetID"), Date = day, Eename = Name(e), EmployeeQuickbooksid = QBID(e),
                             ClientName = ClientName(c), ClientQuickbooksid = QBID(c), Description = (string)Service(t).Attribute("Description"),
                             ItemName = (string)t.Attribute("PayrollItem") ?? "", ClassName = (string)t.Attribute("ClassName") ?? "", Locationid = Location(t),
-                            Notes = (string)t.Attribute("Notes") ?? "", StartTime = t.Attribute("StartTime") == null ? (DateTime?)null : day + TimeSpan.Parse((string)t.Attribute("StartTime")),
+                            Notes = (string)t.Attribute("Notes") ?? "", StartTime = InvoiceService.At(day, t, "StartTime"),
                             EndTime = day + TimeSpan.Parse((string)t.Attribute("EndTime")), Reg = (decimal?)t.Attribute("Reg") ?? 0,
                             ot = (decimal?)t.Attribute("OT") ?? 0, Holi = (decimal?)t.Attribute("Holi") ?? 0, totalhours = (decimal)t.Attribute("TotalHours")
                         };

@@ -183,12 +183,12 @@ namespace DorvaVan.UI.Views
 
                     // A detail whose requests could not all be built sends none of them, and stays unpaid.
                     reqSet.ClearRequests();
+                    reqSet.Attributes.OnError = ENRqOnError.roeContinue;
                 }
 
                 // A detail with nothing to send, such as one with no hours, gets no response to read.
                 if (reqSet.RequestList.Count == 0)
                 {
-                    reqSet.Attributes.OnError = ENRqOnError.roeContinue;
                     objFrmProgress.pgbStatus.PerformStep();
                     continue;
                 }
